@@ -3,7 +3,6 @@ using System.Collections;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Collections;
 using Welririx.Core.Data;
 using System.Xml.Serialization;
 using System.Security.Cryptography;
@@ -11,7 +10,6 @@ using System.Data.Common;
 using System.Runtime.Serialization;
 using Welririx.Core.Data.Paging;
 
-using Welririx.Core.Data.Sqls;
 using System.Collections.Generic;
 
 #pragma warning disable 1591

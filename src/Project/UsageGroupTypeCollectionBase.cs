@@ -7,10 +7,7 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
-using Welririx.Core.Configuration;
-using Welririx.Core.Global;
 using Welririx.Core.Attributes; // Client-API
-using Welririx.Core.Localization;
 
 namespace Welririx.ResourcesManager.Scheduling
 {

@@ -1,8 +1,6 @@
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Publication;
-using Welririx.Core.Messaging;
 using System;
 using System.Collections;
 using System.Data;

@@ -7,10 +7,8 @@ namespace Welririx.ResourcesManager.Scheduling
 	using System.Runtime.Serialization;
 	using System.Runtime.Serialization.Formatters.Binary;
 	using Welririx.Core;
-	using Welririx.Core.Configuration;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
-	using Welririx.Core.Infrastructure;
 	using Welririx.Core.Attributes;
 
 	[GeneratedCode("Northwind Code Generator Rev 8.4.0.0", "8.4.0.0")]
@@ -48,7 +46,7 @@ namespace Welririx.ResourcesManager.Scheduling
 				IComponent oChild = null;
                 if ( IsNull("COMPKEY") )
                     m_FleetEquipmentScheduleBaseData.COMPKEY = 1;
-                oRes = GetChild("Welririx.AssetManagement.Asset", "Asset", out oChild, true);
+                oRes = GetChild("Welririx.AssetManagement.Asset", "Asset", ref oChild, true);
                 if ( oRes[0].Code == 30 )
                     ((Welririx.AssetManagement.IAsset) oChild).AssetKey = m_FleetEquipmentScheduleBaseData.COMPKEY;
                 else if ( oChild != null )
@@ -101,7 +99,7 @@ namespace Welririx.ResourcesManager.Scheduling
 				IComponent oChild = null;
                 if ( IsNull("COMPTYPE") )
                     m_FleetEquipmentScheduleBaseData.COMPTYPE = 1;
-                oRes = GetChild("Welririx.AssetManagement.AssetType", "AssetType", out oChild, true);
+                oRes = GetChild("Welririx.AssetManagement.AssetType", "AssetType", ref oChild, true);
                 if ( oRes[0].Code == 30 )
                     ((Welririx.AssetManagement.IAssetType) oChild).AssetType = m_FleetEquipmentScheduleBaseData.COMPTYPE;
                 else if ( oChild != null )
@@ -154,7 +152,7 @@ namespace Welririx.ResourcesManager.Scheduling
 				IComponent oChild = null;
                 if ( IsNull("GRPPROJKEY") )
                     m_FleetEquipmentScheduleBaseData.GRPPROJKEY = 1;
-                oRes = GetChild("Welririx.WorkManagement.GroupProject", "GroupProject", out oChild, true);
+                oRes = GetChild("Welririx.WorkManagement.GroupProject", "GroupProject", ref oChild, true);
                 if ( oRes[0].Code == 30 )
                     ((Welririx.WorkManagement.IGroupProject) oChild).GroupProjectKey = m_FleetEquipmentScheduleBaseData.GRPPROJKEY;
                 else if ( oChild != null )
@@ -397,7 +395,7 @@ namespace Welririx.ResourcesManager.Scheduling
 				IComponent oChild = null;
                 if ( IsNull("SERVNO") )
                     m_FleetEquipmentScheduleBaseData.SERVNO = 1;
-                oRes = GetChild("Welririx.CRM.ServiceRequest", "ServiceRequestNumber", out oChild, true);
+                oRes = GetChild("Welririx.CRM.ServiceRequest", "ServiceRequestNumber", ref oChild, true);
                 if ( oRes[0].Code == 30 )
                     ((Welririx.CRM.IServiceRequest) oChild).ServiceRequestNumber = m_FleetEquipmentScheduleBaseData.SERVNO;
                 else if ( oChild != null )
@@ -603,7 +601,7 @@ namespace Welririx.ResourcesManager.Scheduling
 				IComponent oChild = null;
                 if ( IsNull("HISTKEY") )
                     m_FleetEquipmentScheduleBaseData.HISTKEY = 1;
-                oRes = GetChild("Welririx.WorkManagement.WorkOrder", "WorkOrder", out oChild, true);
+                oRes = GetChild("Welririx.WorkManagement.WorkOrder", "WorkOrder", ref oChild, true);
                 if ( oRes[0].Code == 30 )
                     ((Welririx.WorkManagement.IWorkOrder) oChild).WorkOrderNumber = m_FleetEquipmentScheduleBaseData.HISTKEY;
                 else if ( oChild != null )

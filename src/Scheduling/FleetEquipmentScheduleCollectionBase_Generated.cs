@@ -11,7 +11,6 @@ namespace Welririx.ResourcesManager.Scheduling
     using Welririx.Core.Business;
     using Welririx.Core.Data;
     using Welririx.Core.Data.Paging;
-    using Welririx.Core.Logging;
     
     /// <summary>
     /// This auto generated class provides run-time access to handle all of the possible fields that can be associated with the FleetEquipmentSchedule business object. 

@@ -2,18 +2,15 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
-using System.ComponentModel;
+using IListSource = System.ComponentModel.IListSource;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Attributes;
-using Welririx.Core.Security;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Global;
 using Welririx.Core.Business;
-using Welririx.Core.Resource;
 using Welririx.Resources;
 
 namespace Welririx.ResourcesManager.Scheduling

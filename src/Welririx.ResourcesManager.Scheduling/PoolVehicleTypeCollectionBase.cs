@@ -2,14 +2,12 @@ using System;
 using System.CodeDom.Compiler;
 using System.Collections;
 using System.Runtime.Serialization;
-using System.ComponentModel;
 using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Utility;
 
 namespace Welririx.ResourcesManager.Scheduling
 {

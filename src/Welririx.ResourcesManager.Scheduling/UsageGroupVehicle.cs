@@ -3,7 +3,6 @@ using System.Collections;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Collections;
 using Welririx.Core.Data;
 using System.Xml.Serialization;
 using System.Security.Cryptography;
@@ -12,7 +11,6 @@ using System.Data.Common;
 using System.Runtime.Serialization;
 using Welririx.Core.Data.Paging;
 
-using Welririx.Core.Data.Sqls;
 
 #pragma warning disable 1591
 
@@ -75,13 +73,13 @@ namespace Welririx.ResourcesManager.Scheduling
 
             DataSource source = new DataSource();
             SchemaLoader schemaLoader = ServerApplication.GetSchemaLoader(GetProvider());
-            result = schemaLoader.GenerateSchemaByCommonID("ResourcesManager.Scheduling","VehicleSchedule", out assetSchema);
+            result = schemaLoader.GenerateSchemaByCommonID("ResourcesManager.Scheduling","VehicleSchedule", ref assetSchema);
 
             if (result.IsSuccess)
                 result = source.Init(assetSchema, GetProvider());
 
             if (result.IsSuccess)
-                result = source.Select_AsSingleTable(vColumns, dbOsA, out pagerAssetScheduled);
+                result = source.Select_AsSingleTable(vColumns, dbOsA, ref pagerAssetScheduled);
 
             if (result.IsSuccess)
             {

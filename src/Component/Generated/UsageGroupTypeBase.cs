@@ -4,9 +4,7 @@ using System.Security.Permissions;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Serialization;
 using Welririx.Core.Attributes;
-using Welririx.Logging;
 
 namespace Welririx.ResourcesManager.Scheduling
 {

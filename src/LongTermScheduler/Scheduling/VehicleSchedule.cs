@@ -5,17 +5,11 @@ namespace Welririx.ResourcesManager.Scheduling
 	using System.Xml.Serialization ;
 	using System.Runtime.Serialization;
 	using Welririx.Core ;
-	using Welririx.Core.Utils;
-	using Welririx.Core.Security;
 	using Welririx.Core.Data;
 	using Welririx.Core.Data.Paging;
 	using Welririx.Core.Business ;
 	using Welririx.Core.Attributes ;
 	using Welririx.AssetManagement;
-	using Welririx.AssetManagement.Inventory;
-	using Welririx.AssetManagement.Structure;
-	using Welririx.AssetManagement.Procurement;
-	using Welririx.Foundation;
 	
 
 

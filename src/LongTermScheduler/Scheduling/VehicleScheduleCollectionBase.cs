@@ -6,7 +6,6 @@ using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using System.Xml.Serialization ;
 using System.Runtime.Serialization ;
-using System.ComponentModel;
 
 namespace Welririx.ResourcesManager.Scheduling 
 {

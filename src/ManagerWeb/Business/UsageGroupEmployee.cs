@@ -17,7 +17,7 @@ namespace Welririx.ResourcesManager.Scheduling
 	/// members to determine fields in the database table. 
 	/// </summary>
 	[Serializable]
-	public class UsageGroupEmployee : UsageGroupEmployeeBase
+	public class UsageGroupEmployee : UsageGroupEmployeeBase, IUsageGroupEmployee
 	{
 		/// <summary>
 		/// Initialization

@@ -18,7 +18,7 @@ namespace Welririx.ResourcesManager.Scheduling
 	/// or actual allocation of work.
 	/// </summary>
 	[Serializable]
-	public class EmployeeSchedule : EmployeeScheduleBase
+	public class EmployeeSchedule : EmployeeScheduleBase, IEmployeeSchedule
 	{
 		/// <summary>
 		/// Initializes a new instance of the EmployeeSchedule class.

@@ -6,7 +6,6 @@ namespace Welririx.ResourcesManager.Scheduling
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
-	using Welririx.Core.Security;
 
 	/// <summary>
 	/// Business Layer Base Class for PoolEmployee.

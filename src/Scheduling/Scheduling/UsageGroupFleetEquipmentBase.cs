@@ -5,12 +5,7 @@ using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Security;
-using Welririx.Core.Configuration;
-using Welririx.Core.Services.Administration;
-using Welririx.Core.Services.Administration.CodeTable;
 using Welririx.ResourcesManager.Scheduling;
-using Welririx.ResourcesManager.Scheduling.Data;
 
 namespace Welririx.ResourcesManager.Scheduling
 {

@@ -14,7 +14,7 @@ namespace Welririx.ResourcesManager.Scheduling
 	/// </summary>
 
 	[Serializable]
-	public class UsageGroupEmployeeCollection : UsageGroupEmployeeCollectionBase
+	public class UsageGroupEmployeeCollection : UsageGroupEmployeeCollectionBase, IUsageGroupEmployeeCollection
 	{
 		/// <summary>
 		/// Initializes a new instance of the UsageGroupEmployeeCollection class.

@@ -7,10 +7,7 @@ using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Collections;
-using Welririx.UtilityManagement;
 using Welririx.AssetManagement;
-using Welririx.DataPump;
 using Welririx.WorkManagement;
 using System.Collections;
 

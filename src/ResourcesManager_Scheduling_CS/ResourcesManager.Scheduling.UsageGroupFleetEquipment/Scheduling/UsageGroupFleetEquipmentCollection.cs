@@ -6,10 +6,7 @@ using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Collections;
-using Welririx.UtilityManagement;
 using Welririx.AssetManagement;
-using Welririx.DataPump;
 using Welririx.WorkManagement;
 
 namespace Welririx.ResourcesManager.Scheduling

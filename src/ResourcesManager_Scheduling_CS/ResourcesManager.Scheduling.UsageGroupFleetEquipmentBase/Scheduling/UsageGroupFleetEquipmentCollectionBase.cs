@@ -1,14 +1,10 @@
 using System;
 using Welririx.AssetManagement;
-using Welririx.Collections;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Fields;
 using Welririx.Core.Data.Paging;
-using Welririx.DataPump;
-using Welririx.UtilityManagement;
 using Welririx.WorkManagement;
 using System.Runtime.Serialization;
 

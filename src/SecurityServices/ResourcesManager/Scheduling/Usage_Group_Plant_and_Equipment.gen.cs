@@ -3,15 +3,11 @@ using System.Runtime.Serialization;
 using System.Security;
 using System.Xml.Schema;
 using Welririx.AssetManagement;
-using Welririx.AssetManagement.Specialisations;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Providers;
-using Welririx.Core.Security.Encryption;
-using Welririx.Core.Security.Logging;
 
 namespace Welririx.ResourcesManager.Scheduling
 {

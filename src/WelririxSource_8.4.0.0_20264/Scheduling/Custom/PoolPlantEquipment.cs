@@ -4,14 +4,11 @@ using System.Data;
 using System.Data.Common;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using Welririx.AssetManagementCore;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Events;
-using Welririx.Core.Providers;
 using Welririx.ResourcesManager;
 using Welririx.ResourcesManager.Scheduling;
 
@@ -149,14 +146,14 @@ namespace Welririx.ResourcesManager.Scheduling
 
 			DataSource ds = new DataSource();
 			SchemaLoader sldr = ServerApplication.GetSchemaLoader(GetProvider());
-			oResult = sldr.GenerateSchemaByCommonID("ResourcesManager.Scheduling", "PlantEquipmentSchedule", out oSchemaTable);
+			oResult = sldr.GenerateSchemaByCommonID("ResourcesManager.Scheduling", "PlantEquipmentSchedule", ref oSchemaTable);
 			if (oResult.IsSuccess)
 			{
 				oResult = ds.Init(oSchemaTable, GetProvider());
 			}
 			if (oResult.IsSuccess)
 			{
-				oResult = ds.Select_AsSingleTable(orderbyCollection, whereCollection, out pgrTable);
+				oResult = ds.Select_AsSingleTable(orderbyCollection, whereCollection, ref pgrTable);
 			}
 			if (oResult.IsSuccess)
 			{

@@ -8,7 +8,6 @@ namespace Welririx.ResourcesManager.Scheduling
     using Welririx.Core.Data;
     using Welririx.Core.Business;
     using Welririx.Core.Attributes;
-    using Welririx.Core.DataManager;
     using Welririx.CRM;
     using Welririx.AssetManagement;
     using Welririx.WorkManagement;

@@ -7,11 +7,9 @@ using System.Xml.Serialization; //para serialize
 using System.CodeDom.Compiler;
 
 using Welririx.Core;
-using Welririx.Core.Security;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
-using Welririx.Common;
 
 namespace Welririx.ResourcesManager.Scheduling
 {

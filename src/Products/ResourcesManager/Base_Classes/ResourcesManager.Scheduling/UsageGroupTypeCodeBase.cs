@@ -9,17 +9,6 @@ namespace Welririx.ResourcesManager.Scheduling
 
 	using Welririx.Core;
 	using Welririx.Core.Attributes;
-	using Welririx.Core.Security;
-	using Welririx.Core.SystemAccess.Security;
-	using Welririx.Core.Formatting;
-	using Welririx.Core.Classification;
-	using Welririx.Core.Configuration;
-	using Welririx.Core.Interfaces;
-	using Welririx.Core.Provider;
-	using Welririx.Core.Utility;
-	using Welririx.Core.Logging;
-	using Welririx.Core.Localization;
-	using Welririx.Core.AccessControl;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
 

@@ -2,14 +2,11 @@ using System;
 using System.Data.Common;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using Welririx.AssetManagementCore;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Events;
-using Welririx.Core.Providers;
 
 namespace Welririx.ResourcesManager.Scheduling
 {

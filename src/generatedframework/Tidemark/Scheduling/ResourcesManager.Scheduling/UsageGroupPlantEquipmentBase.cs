@@ -2,7 +2,6 @@ namespace Welririx.ResourcesManager.Scheduling
 {
     using System;
     using System.CodeDom.Compiler;
-    using System.ComponentModel;
     using System.Runtime.Serialization;
 
     using Welririx.ResourcesManager;

@@ -2,19 +2,11 @@ using System;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.Xml.Schema;
-using System.ComponentModel;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.BusinessCommon;
-using Welririx.Core.Security;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
-using Welririx.Foundation;
-using Welririx.Foundation.Data;
-using Welririx.Foundation.Localization;
-using Welririx.Foundation.Security;
 using Welririx.Resources;
-using Welririx.Resources.Business;
 using Welririx.ResourcesManager.Scheduling;
 
 namespace Welririx.ResourcesManager.Scheduling {

@@ -17,15 +17,12 @@ using Welririx.Core;
 
 using Welririx.Core.Business;
 
-using Welririx.Core.Collections;
 
 using Welririx.Core.Data;
 
 using Welririx.Core.Data.Paging;
 
-using Welririx.Core.ErrorHandling;
 
-using Welririx.Core.Type;
 
 #endregion
 
@@ -150,7 +147,7 @@ namespace Welririx.ResourcesManager.Scheduling
 		/// <summary>
 		/// Gets the UnderlyingDataStore aka DataStruct
 		/// </summary>
-		[ClientVisibility(Attributes.ClientVisibility.VisibilityLevel.Public)]
+		[Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.Public)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get 

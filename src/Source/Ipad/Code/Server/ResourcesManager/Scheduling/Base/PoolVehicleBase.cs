@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Globalization;
 using System.Resources;
 using System.Runtime.Serialization;
@@ -7,9 +6,7 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Exceptions;
 using Welririx.AssetManagement;
-using Welririx.Common;
 
 namespace Welririx.ResourcesManager.Scheduling
 {
