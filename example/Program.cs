@@ -1,6 +1,7 @@
 // The start: plays the application server's part. It creates the module's components by moniker, as the server does,
 // runs the jobs of ../shared/JOBS.md on sample data kept in the in-memory store and prints what comes back.
 using System;
+using Welririx.AssetManagement;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.ResourcesManager.Scheduling;
@@ -18,6 +19,41 @@ internal static class Program
 	{
 		CodeTable("PoolTypeCode", "PoolTypeCodeCollection");
 		CodeTable("UsageGroupTypeCode", "UsageGroupTypeCodeCollection");
+		VehicleSchedules();
+	}
+
+	private static T Stored<T>(string moniker, params object[] columnsAndValues) where T : class
+	{
+		Component record = (Component)ServerApplication.NewComponent(moniker, User);
+		for (int i = 0; i < columnsAndValues.Length; i += 2) record.SetDataValue((string)columnsAndValues[i], columnsAndValues[i + 1]);
+		Console.WriteLine("store " + moniker + ": " + record.Add());
+		return record as T;
+	}
+
+	private static VehicleSchedule Schedule(IAsset truck, DateTime start, DateTime end)
+	{
+		VehicleSchedule schedule = New<VehicleSchedule>("VehicleSchedule");
+		schedule.Asset = truck;
+		schedule.ScheduledStartDateTime = start;
+		schedule.ScheduledCompletionDateTime = end;
+		Console.WriteLine("add schedule " + start.ToString("HH:mm") + "-" + end.ToString("HH:mm") + ": " + schedule.Add());
+		return schedule;
+	}
+
+	// J8: vehicle schedules trimmed and split around the stored ones
+	private static void VehicleSchedules()
+	{
+		Console.WriteLine("== VehicleSchedule");
+		IAsset truck = Stored<IAsset>("Welririx.AssetManagement.Asset", "ID", "TRUCK-7", "UNITDESC", "Tipper truck");
+		DateTime day = DateTime.Today.AddDays(1);
+		Schedule(truck, day.AddHours(10), day.AddHours(12));
+		Schedule(truck, day.AddHours(11), day.AddHours(13)); // its start is moved to 12:00
+		Schedule(truck, day.AddHours(15), day.AddHours(16));
+		Schedule(truck, day.AddHours(14), day.AddHours(18)); // split in two around 15:00-16:00
+		VehicleScheduleCollection schedules = New<VehicleScheduleCollection>("VehicleScheduleCollection");
+		schedules.SetDataValue("COMPKEY", truck.AssetKey);
+		foreach (IVehicleSchedule stored in schedules)
+			Console.WriteLine("stored: " + stored.Asset.ID + " " + stored.ScheduledStartDateTime.ToString("HH:mm") + "-" + stored.ScheduledCompletionDateTime.ToString("HH:mm"));
 	}
 
 	// J1, J2: code tables

@@ -103,8 +103,8 @@ namespace Welririx.ResourcesManager.Scheduling
 			}
 			dBOperativeCollection.Add(new IDOperativeByCommonID(moduleName, commonID, ComparisonOperator.Equal, iKeyNumber));
 			dBOperativeCollection2.Clear();
-			dBOperativeCollection2.Add(new IDOperativeByCommonID("ResourcesManager.Scheduling", "EmployeeSchedule.ScheduledStartDateTime", ComparisonOperator.Less, dateTime));
-			dBOperativeCollection3.Add(new IDOperativeByCommonID("ResourcesManager.Scheduling", "EmployeeSchedule.ScheduledCompletionDateTime", ComparisonOperator.Greater, dateTime2));
+			dBOperativeCollection2.Add(new IDOperativeByCommonID("ResourcesManager.Scheduling", "EmployeeSchedule.ScheduledStartDateTime", ComparisonOperator.Greater, dateTime));
+			dBOperativeCollection3.Add(new IDOperativeByCommonID("ResourcesManager.Scheduling", "EmployeeSchedule.ScheduledCompletionDateTime", ComparisonOperator.Less, dateTime2));
 			dBOperativeCollection2.Add(new IDOpNestCollection(dBOperativeCollection3, Concatinator.Or, Concatinator.Or));
 			dBOperativeCollection.Add(new IDOpNestCollection(dBOperativeCollection2, Concatinator.Or, Concatinator.Or));
 			result = this.Load(dBOperativeCollection);

@@ -67,10 +67,10 @@ namespace Welririx.ResourcesManager.Scheduling
 
       conditionsToChecked.Add(new IDOperativeByCommonID(
         "ResourcesManager.Scheduling",
-        "FleetEquipmentSchedule.ScheduledStartDateTime", ComparisonOperator.Greater, this.ScheduledCompletionDateTime));
+        "FleetEquipmentSchedule.ScheduledStartDateTime", ComparisonOperator.LessThanOrEqual, this.ScheduledCompletionDateTime));
       conditionsToChecked.Add(new IDOperativeByCommonID(
         "ResourcesManager.Scheduling",
-        "FleetEquipmentSchedule.ScheduledCompletionDateTime", ComparisonOperator.Less, this.ScheduledStartDateTime));
+        "FleetEquipmentSchedule.ScheduledCompletionDateTime", ComparisonOperator.GreaterThanOrEqual, this.ScheduledStartDateTime));
 
       searchCriteria.Add(new IDOpNestCollection(conditionsToChecked, Concatinator.And, Concatinator.And));
      DataSource source = new DataSource();     
