@@ -1,6 +1,7 @@
 // The start: plays the application server's part. It creates the module's components by moniker, as the server does,
 // runs the jobs of ../shared/JOBS.md on sample data kept in the in-memory store and prints what comes back.
 using System;
+using System.Collections;
 using Welririx.AssetManagement;
 using Welririx.Core;
 using Welririx.Core.Business;
@@ -20,6 +21,7 @@ internal static class Program
 		CodeTable("PoolTypeCode", "PoolTypeCodeCollection");
 		CodeTable("UsageGroupTypeCode", "UsageGroupTypeCodeCollection");
 		VehicleSchedules();
+		VehiclePool();
 	}
 
 	private static T Stored<T>(string moniker, params object[] columnsAndValues) where T : class
@@ -54,6 +56,30 @@ internal static class Program
 		schedules.SetDataValue("COMPKEY", truck.AssetKey);
 		foreach (IVehicleSchedule stored in schedules)
 			Console.WriteLine("stored: " + stored.Asset.ID + " " + stored.ScheduledStartDateTime.ToString("HH:mm") + "-" + stored.ScheduledCompletionDateTime.ToString("HH:mm"));
+	}
+
+	// J3: a vehicle pool, and a member's free windows of a day around its stored schedule
+	private static void VehiclePool()
+	{
+		Console.WriteLine("== PoolVehicleType");
+		IPoolTypeCode code = New<IPoolTypeCode>("PoolTypeCode");
+		code.Code = "FLEET";
+		Console.WriteLine("add pool type code FLEET: " + ((Component)code).Add());
+		PoolVehicleType pool = New<PoolVehicleType>("PoolVehicleType");
+		pool.PoolID = "NORTH";
+		pool.PoolType = code;
+		Console.WriteLine("add pool NORTH: " + pool.Add());
+		IAsset van = Stored<IAsset>("Welririx.AssetManagement.Asset", "ID", "VAN-2");
+		PoolVehicle member = New<PoolVehicle>("PoolVehicle");
+		member.PoolType = pool;
+		member.Asset = van;
+		Console.WriteLine("put VAN-2 in the pool: " + member.Add());
+		DateTime day = DateTime.Today.AddDays(2);
+		Schedule(van, day.AddHours(11), day.AddHours(13));
+		Hashtable windows;
+		Console.WriteLine("availability of VAN-2 from 08:00 to 17:00: " + member.GetResourceAvailability(day, "08:00", "17:00", out windows));
+		foreach (DictionaryEntry window in windows)
+			Console.WriteLine("free: " + ((DateTime)window.Key).ToString("HH:mm") + "-" + ((DateTime)window.Value).ToString("HH:mm"));
 	}
 
 	// J1, J2: code tables
