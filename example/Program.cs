@@ -5,6 +5,7 @@ using System.Collections;
 using Welririx.AssetManagement;
 using Welririx.Core;
 using Welririx.Core.Business;
+using Welririx.Resources;
 using Welririx.ResourcesManager.Scheduling;
 
 internal static class Program
@@ -22,6 +23,7 @@ internal static class Program
 		CodeTable("UsageGroupTypeCode", "UsageGroupTypeCodeCollection");
 		VehicleSchedules();
 		VehiclePool();
+		UsageGroup();
 	}
 
 	private static T Stored<T>(string moniker, params object[] columnsAndValues) where T : class
@@ -30,6 +32,40 @@ internal static class Program
 		for (int i = 0; i < columnsAndValues.Length; i += 2) record.SetDataValue((string)columnsAndValues[i], columnsAndValues[i + 1]);
 		Console.WriteLine("store " + moniker + ": " + record.Add());
 		return record as T;
+	}
+
+	// J7: a usage group of a vehicle and an employee, one schedule each, and the windows when both are free
+	private static void UsageGroup()
+	{
+		Console.WriteLine("== UsageGroupType");
+		IUsageGroupTypeCode code = New<IUsageGroupTypeCode>("UsageGroupTypeCode");
+		code.Code = "CREW";
+		Console.WriteLine("add usage group type code CREW: " + ((Component)code).Add());
+		UsageGroupType group = New<UsageGroupType>("UsageGroupType");
+		group.GroupID = "CREW-1";
+		group.GroupType = code;
+		Console.WriteLine("add group CREW-1: " + group.Add());
+		IAsset tipper = Stored<IAsset>("Welririx.AssetManagement.Asset", "ID", "TIPPER-3");
+		UsageGroupVehicle vehicle = New<UsageGroupVehicle>("UsageGroupVehicle");
+		vehicle.UsageGroup = group;
+		vehicle.Asset = tipper;
+		Console.WriteLine("add TIPPER-3 to the group: " + vehicle.Add());
+		IEmployee driver = Stored<IEmployee>("Welririx.Resources.Employee", "EMPID", "E100", "LASTNAME", "Hale", "FIRSTNAME", "Ada");
+		UsageGroupEmployee employee = New<UsageGroupEmployee>("UsageGroupEmployee");
+		employee.UsageGroup = group;
+		employee.EmployeeID = driver;
+		Console.WriteLine("add E100 to the group: " + employee.Add());
+		DateTime day = DateTime.Today.AddDays(3);
+		Schedule(tipper, day.AddHours(9), day.AddHours(11));
+		EmployeeSchedule shift = New<EmployeeSchedule>("EmployeeSchedule");
+		shift.Employee = driver;
+		shift.ScheduledStartDateTime = day.AddHours(14);
+		shift.ScheduledCompletionDateTime = day.AddHours(15);
+		Console.WriteLine("add schedule of E100 14:00-15:00: " + shift.Add());
+		Hashtable windows;
+		Console.WriteLine("full availability from 08:00 to 17:00: " + group.GetFullAvailability(day, "08:00", "17:00", false, out windows));
+		foreach (DictionaryEntry window in windows)
+			Console.WriteLine("all free: " + ((DateTime)window.Key).ToString("HH:mm") + "-" + ((DateTime)window.Value).ToString("HH:mm"));
 	}
 
 	private static VehicleSchedule Schedule(IAsset truck, DateTime start, DateTime end)

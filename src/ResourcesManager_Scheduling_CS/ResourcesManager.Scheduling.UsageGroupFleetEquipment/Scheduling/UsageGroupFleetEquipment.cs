@@ -61,12 +61,12 @@ namespace Welririx.ResourcesManager.Scheduling
 			filterSGrp2.Add(new IDOperativeByCommonID("ResourcesManager.Scheduling", "FleetEquipmentSchedule.ScheduledStartDateTime", ComparisonOperator.LessThan, chkDateStart));
 			filterSGrp2.Add(new IDOperativeByCommonID("ResourcesManager.Scheduling", "FleetEquipmentSchedule.ScheduledStartDateTime", ComparisonOperator.GreaterThan, chkDateEnd));
 
-			filterSGrp1.Add(new IDOpNestCollection(filterSGrp2, Concatinator.And, Concatinator.Or));
+			filterSGrp1.Add(new IDOpNestCollection(filterSGrp2, Concatinator.And, Concatinator.Not));
 
 			filterSGrp3.Add(new IDOperativeByCommonID("ResourcesManager.Scheduling", "FleetEquipmentSchedule.ScheduledCompletionDateTime", ComparisonOperator.LessThan, chkDateStart));
 			filterSGrp3.Add(new IDOperativeByCommonID("ResourcesManager.Scheduling", "FleetEquipmentSchedule.ScheduledCompletionDateTime", ComparisonOperator.GreaterThan, chkDateEnd));
 
-			filterSGrp1.Add(new IDOpNestCollection(filterSGrp3, Concatinator.And, Concatinator.Or));
+			filterSGrp1.Add(new IDOpNestCollection(filterSGrp3, Concatinator.And, Concatinator.Not));
 			filterGrp1.Add(new IDOpNestCollection(filterSGrp1, Concatinator.And, Concatinator.And));
 			
 			DataSource ds = new DataSource();

@@ -67,12 +67,12 @@ namespace Welririx.ResourcesManager.Scheduling
             dblOrCollCompleteDateTime.Add(new IDOperativeByCommonID("ResourcesManager.Scheduling", "PlantEquipmentSchedule.ScheduledStartDateTime", ComparisonOperator.LessThan, MyDay));
             dblOrCollCompleteDateTime.Add(new IDOperativeByCommonID("ResourcesManager.Scheduling", "PlantEquipmentSchedule.ScheduledStartDateTime", ComparisonOperator.GreaterThan, EndDay));
 
-            dblAndCollStartDateTime.Add(new IDOpNestCollection(dblOrCollCompleteDateTime, Concatinator.and, Concatinator.or));
+            dblAndCollStartDateTime.Add(new IDOpNestCollection(dblOrCollCompleteDateTime, Concatinator.and, Concatinator.Not));
 
             dblAndCollCompleteDateTime.Add(new IDOperativeByCommonID("ResourcesManager.Scheduling", "PlantEquipmentSchedule.ScheduledCompletionDateTime", ComparisonOperator.LessThan, MyDay));
             dblAndCollCompleteDateTime.Add(new IDOperativeByCommonID("ResourcesManager.Scheduling", "PlantEquipmentSchedule.ScheduledCompletionDateTime", ComparisonOperator.GreaterThan, EndDay));
 
-            dblAndCollStartDateTime.Add(new IDOpNestCollection(dblAndCollCompleteDateTime, Concatinator.and, Concatinator.or));
+            dblAndCollStartDateTime.Add(new IDOpNestCollection(dblAndCollCompleteDateTime, Concatinator.and, Concatinator.Not));
 
 
             whereColl.Add(new IDOpNestCollection(dblAndCollStartDateTime, Concatinator.and, Concatinator.and));
