@@ -37,14 +37,6 @@ namespace Welririx.ResourcesManager.Scheduling.Tests
 			return member;
 		}
 
-		private static string Windows(Hashtable windows)
-		{
-			List<string> spans = new List<string>();
-			foreach (DictionaryEntry window in windows) spans.Add(((DateTime)window.Key).ToString("HH:mm") + "-" + ((DateTime)window.Value).ToString("HH:mm"));
-			spans.Sort();
-			return string.Join(" ", spans);
-		}
-
 		private static Hashtable Availability(string kind, dynamic member, bool useAvailabilities = false)
 		{
 			Hashtable windows;
@@ -53,15 +45,6 @@ namespace Welririx.ResourcesManager.Scheduling.Tests
 				: member.GetResourceAvailability(Records.Day, "08:00", "17:00", out windows);
 			Server.Succeeds(result);
 			return windows;
-		}
-
-		private static void Schedule(string scheduleKind, object resource, double from, double to)
-		{
-			dynamic schedule = Server.New<Component>(scheduleKind);
-			if (resource is IEmployee) schedule.Employee = (IEmployee)resource; else schedule.Asset = (IAsset)resource;
-			schedule.ScheduledStartDateTime = Records.At(from);
-			schedule.ScheduledCompletionDateTime = Records.At(to);
-			Server.Succeeds(schedule.Add());
 		}
 
 		[Theory]
@@ -86,8 +69,8 @@ namespace Welririx.ResourcesManager.Scheduling.Tests
 			foreach (object each in (IEnumerable)loaded.GetType().GetProperty("Pool" + kind + "s").GetValue(loaded)) members++;
 			Assert.Equal(2, members);
 
-			Schedule(scheduleKind, first, 10, 12);
-			Assert.Equal("08:00-10:00 12:00-17:00", Windows(Availability(kind, member)));
+			Records.Schedule(scheduleKind, first, 10, 12);
+			Assert.Equal("08:00-10:00 12:00-17:00", Records.Windows(Availability(kind, member)));
 
 			loaded.Description = "Renamed";
 			Server.Succeeds(loaded.Update());
@@ -119,8 +102,8 @@ namespace Welririx.ResourcesManager.Scheduling.Tests
 				Assert.Contains(license, load.ToString());
 			}
 
-			Schedule(scheduleKind, asset, 13, 14);
-			Assert.Equal("08:00-13:00 14:00-17:00", Windows(Availability(kind, member)));
+			Records.Schedule(scheduleKind, asset, 13, 14);
+			Assert.Equal("08:00-13:00 14:00-17:00", Records.Windows(Availability(kind, member)));
 		}
 
 		[Fact]
@@ -160,9 +143,9 @@ namespace Welririx.ResourcesManager.Scheduling.Tests
 			Records.Availability(employee, Records.Day, 6, 14);
 			dynamic member = NewMember("Employee", pool, employee);
 			Server.Succeeds(member.Add());
-			Schedule("EmployeeSchedule", employee, 9, 10);
-			Assert.Equal("06:00-09:00 10:00-14:00", Windows(Availability("Employee", member, true)));
-			Assert.Equal("08:00-09:00 10:00-17:00", Windows(Availability("Employee", member, false)));
+			Records.Schedule("EmployeeSchedule", employee, 9, 10);
+			Assert.Equal("06:00-09:00 10:00-14:00", Records.Windows(Availability("Employee", member, true)));
+			Assert.Equal("08:00-09:00 10:00-17:00", Records.Windows(Availability("Employee", member, false)));
 		}
 	}
 }

@@ -1,4 +1,6 @@
 using System;
+using System.Collections;
+using System.Collections.Generic;
 using System.Data;
 using Welririx.AssetManagement;
 using Welririx.Core.Business;
@@ -48,6 +50,30 @@ namespace Welririx.ResourcesManager.Scheduling.Tests
 		{
 			Stored<IAvailability>("Welririx.Resources.EmployeeAvailability", "EMPID", employee.EmployeeID, "DAYOFWEEK", day.DayOfWeek.ToString(),
 				"EFFDATE", DateTime.Today.AddDays(-30), "EXPDATE", DateTime.Today.AddDays(60), "SHIFTBEGIN", day.Date.AddHours(fromHour), "SHIFTEND", day.Date.AddHours(toHour));
+		}
+
+		/// <summary>A schedule of the given kind for a resource (an asset, or an employee for EmployeeSchedule).</summary>
+		internal static dynamic NewSchedule(string kind, object resource, DateTime start, DateTime end)
+		{
+			dynamic schedule = Server.New<Component>(kind);
+			if (resource is IEmployee) schedule.Employee = (IEmployee)resource; else schedule.Asset = (IAsset)resource;
+			schedule.ScheduledStartDateTime = start;
+			schedule.ScheduledCompletionDateTime = end;
+			return schedule;
+		}
+
+		internal static void Schedule(string kind, object resource, double fromHour, double toHour)
+		{
+			Server.Succeeds(NewSchedule(kind, resource, At(fromHour), At(toHour)).Add());
+		}
+
+		/// <summary>Time windows (start -> end) as sorted "HH:mm-HH:mm" text.</summary>
+		internal static string Windows(Hashtable windows)
+		{
+			List<string> spans = new List<string>();
+			foreach (DictionaryEntry window in windows) spans.Add(((DateTime)window.Key).ToString("HH:mm") + "-" + ((DateTime)window.Value).ToString("HH:mm"));
+			spans.Sort();
+			return string.Join(" ", spans);
 		}
 
 		/// <summary>The costing table the module's GetCostingData methods fill.</summary>

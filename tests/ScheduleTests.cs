@@ -12,15 +12,6 @@ namespace Welririx.ResourcesManager.Scheduling.Tests
 {
 	public class ScheduleTests
 	{
-		/// <summary>A schedule of the given kind for a resource (an asset, or an employee for EmployeeSchedule).</summary>
-		private static dynamic NewSchedule(string kind, object resource, DateTime start, DateTime end)
-		{
-			dynamic schedule = Server.New<Component>(kind);
-			if (resource is IEmployee) schedule.Employee = (IEmployee)resource; else schedule.Asset = (IAsset)resource;
-			schedule.ScheduledStartDateTime = start;
-			schedule.ScheduledCompletionDateTime = end;
-			return schedule;
-		}
 
 		private static object NewResource(string kind)
 		{
@@ -51,7 +42,7 @@ namespace Welririx.ResourcesManager.Scheduling.Tests
 			IAsset asset = Records.Asset(Server.Unique("A"), type);
 			IWorkOrder workOrder = Records.WorkOrder("DIG");
 			IGroupProject project = Records.GroupProject("Bridge works");
-			dynamic schedule = NewSchedule(kind, asset, Records.At(8), Records.At(12));
+			dynamic schedule = Records.NewSchedule(kind, asset, Records.At(8), Records.At(12));
 			schedule.WorkOrder = workOrder;
 			schedule.GroupProject = project;
 			schedule.ServiceRequestNumber = Records.ServiceRequest(asset);
@@ -89,7 +80,7 @@ namespace Welririx.ResourcesManager.Scheduling.Tests
 		{
 			IEmployee employee = Records.Employee("Doe", "Jane");
 			IWorkOrder workOrder = Records.WorkOrder("PAVE");
-			EmployeeSchedule schedule = (EmployeeSchedule)NewSchedule("EmployeeSchedule", employee, Records.At(9), Records.At(17));
+			EmployeeSchedule schedule = (EmployeeSchedule)Records.NewSchedule("EmployeeSchedule", employee, Records.At(9), Records.At(17));
 			schedule.WorkOrder = workOrder;
 			Server.Succeeds(schedule.Add());
 
@@ -116,12 +107,12 @@ namespace Welririx.ResourcesManager.Scheduling.Tests
 		public void NewScheduleIsSkippedTrimmedOrSplitAroundTheStoredOnes(string kind)
 		{
 			object resource = NewResource(kind);
-			Server.Succeeds(NewSchedule(kind, resource, Records.At(10), Records.At(12)).Add());
-			Server.Succeeds(NewSchedule(kind, resource, Records.At(10.5), Records.At(11.5)).Add()); // covered: skipped
-			Server.Succeeds(NewSchedule(kind, resource, Records.At(9), Records.At(11)).Add());      // end trimmed to 10:00
-			Server.Succeeds(NewSchedule(kind, resource, Records.At(11), Records.At(13)).Add());     // start trimmed to 12:00
-			Server.Succeeds(NewSchedule(kind, resource, Records.At(10, 1), Records.At(12, 1)).Add());
-			Server.Succeeds(NewSchedule(kind, resource, Records.At(8, 1), Records.At(14, 1)).Add()); // split around it
+			Server.Succeeds(Records.NewSchedule(kind, resource, Records.At(10), Records.At(12)).Add());
+			Server.Succeeds(Records.NewSchedule(kind, resource, Records.At(10.5), Records.At(11.5)).Add()); // covered: skipped
+			Server.Succeeds(Records.NewSchedule(kind, resource, Records.At(9), Records.At(11)).Add());      // end trimmed to 10:00
+			Server.Succeeds(Records.NewSchedule(kind, resource, Records.At(11), Records.At(13)).Add());     // start trimmed to 12:00
+			Server.Succeeds(Records.NewSchedule(kind, resource, Records.At(10, 1), Records.At(12, 1)).Add());
+			Server.Succeeds(Records.NewSchedule(kind, resource, Records.At(8, 1), Records.At(14, 1)).Add()); // split around it
 			Assert.Equal(new[]
 			{
 				Span(Records.At(9), Records.At(10)), Span(Records.At(10), Records.At(12)), Span(Records.At(12), Records.At(13)),
@@ -133,8 +124,8 @@ namespace Welririx.ResourcesManager.Scheduling.Tests
 		public void EmployeeScheduleUpdateIsCheckedAgainstTheOthersOnly()
 		{
 			IEmployee employee = Records.Employee("Roe", "Rick");
-			EmployeeSchedule first = (EmployeeSchedule)NewSchedule("EmployeeSchedule", employee, Records.At(8), Records.At(10));
-			EmployeeSchedule second = (EmployeeSchedule)NewSchedule("EmployeeSchedule", employee, Records.At(12), Records.At(14));
+			EmployeeSchedule first = (EmployeeSchedule)Records.NewSchedule("EmployeeSchedule", employee, Records.At(8), Records.At(10));
+			EmployeeSchedule second = (EmployeeSchedule)Records.NewSchedule("EmployeeSchedule", employee, Records.At(12), Records.At(14));
 			Server.Succeeds(first.Add());
 			Server.Succeeds(second.Add());
 			second.ScheduledStartDateTime = Records.At(9);
@@ -151,13 +142,13 @@ namespace Welririx.ResourcesManager.Scheduling.Tests
 		{
 			IAsset ghost = Server.New<IAsset>("Welririx.AssetManagement.Asset");
 			ghost.AssetKey = 987654;
-			Assert.False(((Result)NewSchedule(kind, ghost, Records.At(8), Records.At(9)).Add()).IsSuccess);
+			Assert.False(((Result)Records.NewSchedule(kind, ghost, Records.At(8), Records.At(9)).Add()).IsSuccess);
 			Assert.Empty(Stored(kind, ghost));
 
 			IAsset asset = Records.Asset(Server.Unique("A"));
 			IWorkOrder missing = Server.New<IWorkOrder>("Welririx.WorkManagement.WorkOrder");
 			missing.WorkOrderNumber = 987654;
-			dynamic schedule = NewSchedule(kind, asset, Records.At(8), Records.At(9));
+			dynamic schedule = Records.NewSchedule(kind, asset, Records.At(8), Records.At(9));
 			schedule.WorkOrder = missing;
 			Assert.False(((Result)schedule.Add()).IsSuccess);
 			Assert.Empty(Stored(kind, asset));

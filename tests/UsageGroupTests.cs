@@ -32,28 +32,11 @@ namespace Welririx.ResourcesManager.Scheduling.Tests
 			Server.Succeeds(member.Add());
 		}
 
-		private static void Schedule(string kind, object resource, double from, double to)
-		{
-			dynamic schedule = Server.New<Component>(kind);
-			if (resource is IEmployee) schedule.Employee = (IEmployee)resource; else schedule.Asset = (IAsset)resource;
-			schedule.ScheduledStartDateTime = Records.At(from);
-			schedule.ScheduledCompletionDateTime = Records.At(to);
-			Server.Succeeds(schedule.Add());
-		}
-
-		private static string Windows(Hashtable windows)
-		{
-			List<string> spans = new List<string>();
-			foreach (DictionaryEntry window in windows) spans.Add(((DateTime)window.Key).ToString("HH:mm") + "-" + ((DateTime)window.Value).ToString("HH:mm"));
-			spans.Sort();
-			return string.Join(" ", spans);
-		}
-
 		private static string Schedules(dynamic member, params object[] useAvailabilities)
 		{
 			Hashtable found;
 			Server.Succeeds(useAvailabilities.Length == 0 ? member.GetResourceSchedules(Records.Day, out found) : member.GetResourceSchedules(Records.Day, (bool)useAvailabilities[0], out found));
-			return Windows(found);
+			return Records.Windows(found);
 		}
 
 		[Fact] // J7
@@ -66,10 +49,10 @@ namespace Welririx.ResourcesManager.Scheduling.Tests
 			Member("FleetEquipment", group, crane);
 			Member("PlantEquipment", group, mixer);
 			Member("Employee", group, driver);
-			Schedule("VehicleSchedule", truck, 9, 10);
-			Schedule("FleetEquipmentSchedule", crane, 11, 12);
-			Schedule("PlantEquipmentSchedule", mixer, 13, 14);
-			Schedule("EmployeeSchedule", driver, 15, 16);
+			Records.Schedule("VehicleSchedule", truck, 9, 10);
+			Records.Schedule("FleetEquipmentSchedule", crane, 11, 12);
+			Records.Schedule("PlantEquipmentSchedule", mixer, 13, 14);
+			Records.Schedule("EmployeeSchedule", driver, 15, 16);
 
 			UsageGroupType loaded = Server.New<UsageGroupType>("UsageGroupType");
 			loaded.UsageGroupKey = group.UsageGroupKey;
@@ -80,9 +63,9 @@ namespace Welririx.ResourcesManager.Scheduling.Tests
 
 			Hashtable full, partial;
 			Server.Succeeds(loaded.GetFullAvailability(Records.Day, "08:00", "17:00", false, out full));
-			Assert.Equal("08:00-09:00 10:00-11:00 12:00-13:00 14:00-15:00 16:00-17:00", Windows(full));
+			Assert.Equal("08:00-09:00 10:00-11:00 12:00-13:00 14:00-15:00 16:00-17:00", Records.Windows(full));
 			Server.Succeeds(loaded.GetPartialAvailability(Records.Day, "08:00", "17:00", false, out partial));
-			Assert.Equal("08:00-17:00", Windows(partial));
+			Assert.Equal("08:00-17:00", Records.Windows(partial));
 
 			DataSet costing;
 			Server.Succeeds(loaded.GetCostingData(out costing));
@@ -119,20 +102,20 @@ namespace Welririx.ResourcesManager.Scheduling.Tests
 			IAsset first = Records.Asset(Server.Unique("V")), second = Records.Asset(Server.Unique("V"));
 			Member("Vehicle", group, first);
 			Member("Vehicle", group, second);
-			Schedule("VehicleSchedule", first, 8, 12);
-			Schedule("VehicleSchedule", second, 10, 14);
+			Records.Schedule("VehicleSchedule", first, 8, 12);
+			Records.Schedule("VehicleSchedule", second, 10, 14);
 			Hashtable full, partial;
 			Server.Succeeds(group.GetFullAvailability(Records.Day, "08:00", "17:00", false, out full));
 			Server.Succeeds(group.GetPartialAvailability(Records.Day, "08:00", "17:00", false, out partial));
-			Assert.Equal("14:00-17:00", Windows(full));
-			Assert.Equal("08:00-10:00 12:00-17:00", Windows(partial));
+			Assert.Equal("14:00-17:00", Records.Windows(full));
+			Assert.Equal("08:00-10:00 12:00-17:00", Records.Windows(partial));
 
 			IAsset idle = Records.Asset(Server.Unique("V"));
 			Member("Vehicle", group, idle); // a member with no schedule leaves the whole window partly free
 			UsageGroupType again = Server.New<UsageGroupType>("UsageGroupType");
 			again.UsageGroupKey = group.UsageGroupKey;
 			Server.Succeeds(again.GetPartialAvailability(Records.Day, "08:00", "17:00", false, out partial));
-			Assert.Equal("08:00-17:00", Windows(partial));
+			Assert.Equal("08:00-17:00", Records.Windows(partial));
 		}
 
 		[Fact]
@@ -142,12 +125,12 @@ namespace Welririx.ResourcesManager.Scheduling.Tests
 			IEmployee employee = Records.Employee("Fenn", "Flo");
 			Member("Employee", group, employee);
 			Records.Leave(employee, Records.At(-24), Records.At(11));
-			Schedule("EmployeeSchedule", employee, 14, 15);
+			Records.Schedule("EmployeeSchedule", employee, 14, 15);
 			Hashtable with, without;
 			Server.Succeeds(group.GetFullAvailability(Records.Day, "08:00", "17:00", true, out with));
 			Server.Succeeds(group.GetFullAvailability(Records.Day, "08:00", "17:00", false, out without));
-			Assert.Equal("11:00-14:00 15:00-17:00", Windows(with));
-			Assert.Equal("08:00-14:00 15:00-17:00", Windows(without));
+			Assert.Equal("11:00-14:00 15:00-17:00", Records.Windows(with));
+			Assert.Equal("08:00-14:00 15:00-17:00", Records.Windows(without));
 		}
 	}
 }
