@@ -2,6 +2,7 @@
 // runs the jobs of ../shared/JOBS.md on sample data kept in the in-memory store and prints what comes back.
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using Welririx.AssetManagement;
 using Welririx.Core;
 using Welririx.Core.Business;
@@ -34,13 +35,27 @@ internal static class Program
 		return record as T;
 	}
 
+	private static T StoredCode<T>(string codeClass, string code) where T : class
+	{
+		IComponentCode item = New<IComponentCode>(codeClass);
+		item.Code = code;
+		Console.WriteLine("add " + codeClass + " " + code + ": " + ((Component)item).Add());
+		return item as T;
+	}
+
+	private static void PrintWindows(string label, Hashtable windows)
+	{
+		List<DateTime> starts = new List<DateTime>();
+		foreach (DateTime start in windows.Keys) starts.Add(start);
+		starts.Sort();
+		foreach (DateTime start in starts) Console.WriteLine(label + start.ToString("HH:mm") + "-" + ((DateTime)windows[start]).ToString("HH:mm"));
+	}
+
 	// J7: a usage group of a vehicle and an employee, one schedule each, and the windows when both are free
 	private static void UsageGroup()
 	{
 		Console.WriteLine("== UsageGroupType");
-		IUsageGroupTypeCode code = New<IUsageGroupTypeCode>("UsageGroupTypeCode");
-		code.Code = "CREW";
-		Console.WriteLine("add usage group type code CREW: " + ((Component)code).Add());
+		IUsageGroupTypeCode code = StoredCode<IUsageGroupTypeCode>("UsageGroupTypeCode", "CREW");
 		UsageGroupType group = New<UsageGroupType>("UsageGroupType");
 		group.GroupID = "CREW-1";
 		group.GroupType = code;
@@ -64,8 +79,7 @@ internal static class Program
 		Console.WriteLine("add schedule of E100 14:00-15:00: " + shift.Add());
 		Hashtable windows;
 		Console.WriteLine("full availability from 08:00 to 17:00: " + group.GetFullAvailability(day, "08:00", "17:00", false, out windows));
-		foreach (DictionaryEntry window in windows)
-			Console.WriteLine("all free: " + ((DateTime)window.Key).ToString("HH:mm") + "-" + ((DateTime)window.Value).ToString("HH:mm"));
+		PrintWindows("all free: ", windows);
 	}
 
 	private static VehicleSchedule Schedule(IAsset truck, DateTime start, DateTime end)
@@ -98,9 +112,7 @@ internal static class Program
 	private static void VehiclePool()
 	{
 		Console.WriteLine("== PoolVehicleType");
-		IPoolTypeCode code = New<IPoolTypeCode>("PoolTypeCode");
-		code.Code = "FLEET";
-		Console.WriteLine("add pool type code FLEET: " + ((Component)code).Add());
+		IPoolTypeCode code = StoredCode<IPoolTypeCode>("PoolTypeCode", "FLEET");
 		PoolVehicleType pool = New<PoolVehicleType>("PoolVehicleType");
 		pool.PoolID = "NORTH";
 		pool.PoolType = code;
@@ -114,8 +126,7 @@ internal static class Program
 		Schedule(van, day.AddHours(11), day.AddHours(13));
 		Hashtable windows;
 		Console.WriteLine("availability of VAN-2 from 08:00 to 17:00: " + member.GetResourceAvailability(day, "08:00", "17:00", out windows));
-		foreach (DictionaryEntry window in windows)
-			Console.WriteLine("free: " + ((DateTime)window.Key).ToString("HH:mm") + "-" + ((DateTime)window.Value).ToString("HH:mm"));
+		PrintWindows("free: ", windows);
 	}
 
 	// J1, J2: code tables
