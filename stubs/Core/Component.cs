@@ -106,8 +106,7 @@ namespace Welririx.Core.Business
 
 	public abstract class ComponentData<T> : ComponentDataBase where T : ComponentData<T>
 	{
-		protected ComponentData(int columnCount) { ColumnCount = columnCount; }
-		public int ColumnCount { get; private set; }
+		protected ComponentData(int columnCount) { }
 		protected abstract void Copy(T from, T to);
 	}
 

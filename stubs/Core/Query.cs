@@ -77,8 +77,7 @@ namespace Welririx.Core.Data
 
 	public class SchemaLoader
 	{
-		private readonly object _provider;
-		internal SchemaLoader(object provider) { _provider = provider; }
+		internal SchemaLoader(object provider) { }
 
 		/// <summary>Finds the component whose moniker is Welririx.{family}.{commonId} and its schema table.</summary>
 		public Result GenerateSchemaByCommonID(string productFamily, string commonId, ref CDBSchema schema)

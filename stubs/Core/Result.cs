@@ -29,7 +29,6 @@ namespace Welririx.Core
 		public ResultSeverity Severity { get; private set; }
 		public string Message { get; private set; }
 		public Exception Exception { get; private set; }
-		public int Count { get { return _entries.Count; } }
 
 		public Result this[int index] { get { return index < _entries.Count ? _entries[index] : new Result(); } }
 
@@ -124,8 +123,7 @@ namespace Welririx.Core.Attributes
 	[AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
 	public class ClientVisibilityAttribute : Attribute
 	{
-		public ClientVisibilityAttribute(ClientVisibility.VisibilityLevel level) { Level = level; }
-		public ClientVisibility.VisibilityLevel Level { get; private set; }
+		public ClientVisibilityAttribute(ClientVisibility.VisibilityLevel level) { }
 	}
 
 	public static class ClientVisibility

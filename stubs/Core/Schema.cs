@@ -52,8 +52,7 @@ namespace Welririx.Core.Data
 
 	public class DBRef
 	{
-		public DBRef(string tableName, string columnName) { TableName = tableName; ColumnName = columnName; }
-		public string TableName { get; private set; }
+		public DBRef(string tableName, string columnName) { ColumnName = columnName; }
 		public string ColumnName { get; private set; }
 	}
 
@@ -76,13 +75,7 @@ namespace Welririx.Core.Data
 
 	public class DBParentLinkage
 	{
-		public DBParentLinkage(string childColumn, string parentColumn, string parentTable)
-		{
-			ChildColumn = childColumn; ParentColumn = parentColumn; ParentTable = parentTable;
-		}
-		public string ChildColumn { get; private set; }
-		public string ParentColumn { get; private set; }
-		public string ParentTable { get; private set; }
+		public DBParentLinkage(string childColumn, string parentColumn, string parentTable) { }
 	}
 
 	[Flags]
