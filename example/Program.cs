@@ -22,8 +22,10 @@ internal static class Program
 	{
 		CodeTable("PoolTypeCode", "PoolTypeCodeCollection");
 		CodeTable("UsageGroupTypeCode", "UsageGroupTypeCodeCollection");
-		VehicleSchedules();
-		VehiclePool();
+		foreach (string kind in new[] { "VehicleSchedule", "EmployeeSchedule", "PlantEquipmentSchedule", "FleetEquipmentSchedule" })
+			Schedules(kind);
+		foreach (string kind in new[] { "Vehicle", "Employee", "PlantEquipment", "FleetEquipment" })
+			Pool(kind, kind + "Schedule");
 		UsageGroup();
 	}
 
@@ -71,61 +73,66 @@ internal static class Program
 		employee.EmployeeID = driver;
 		Console.WriteLine("add E100 to the group: " + employee.Add());
 		DateTime day = DateTime.Today.AddDays(3);
-		Schedule(tipper, day.AddHours(9), day.AddHours(11));
-		EmployeeSchedule shift = New<EmployeeSchedule>("EmployeeSchedule");
-		shift.Employee = driver;
-		shift.ScheduledStartDateTime = day.AddHours(14);
-		shift.ScheduledCompletionDateTime = day.AddHours(15);
-		Console.WriteLine("add schedule of E100 14:00-15:00: " + shift.Add());
+		Schedule("VehicleSchedule", tipper, day.AddHours(9), day.AddHours(11));
+		Schedule("EmployeeSchedule", driver, day.AddHours(14), day.AddHours(15));
 		Hashtable windows;
 		Console.WriteLine("full availability from 08:00 to 17:00: " + group.GetFullAvailability(day, "08:00", "17:00", false, out windows));
 		PrintWindows("all free: ", windows);
 	}
 
-	private static VehicleSchedule Schedule(IAsset truck, DateTime start, DateTime end)
+	private static object Resource(string kind, string id)
 	{
-		VehicleSchedule schedule = New<VehicleSchedule>("VehicleSchedule");
-		schedule.Asset = truck;
+		return kind.StartsWith("Employee")
+			? (object)Stored<IEmployee>("Welririx.Resources.Employee", "EMPID", id, "LASTNAME", "Lee", "FIRSTNAME", "Sam")
+			: Stored<IAsset>("Welririx.AssetManagement.Asset", "ID", id, "UNITDESC", id + " unit");
+	}
+
+	private static void Schedule(string kind, object resource, DateTime start, DateTime end)
+	{
+		dynamic schedule = New<Component>(kind);
+		if (resource is IEmployee) schedule.Employee = (IEmployee)resource; else schedule.Asset = (IAsset)resource;
 		schedule.ScheduledStartDateTime = start;
 		schedule.ScheduledCompletionDateTime = end;
-		Console.WriteLine("add schedule " + start.ToString("HH:mm") + "-" + end.ToString("HH:mm") + ": " + schedule.Add());
-		return schedule;
+		Console.WriteLine("add " + kind + " " + start.ToString("HH:mm") + "-" + end.ToString("HH:mm") + ": " + schedule.Add());
 	}
 
-	// J8: vehicle schedules trimmed and split around the stored ones
-	private static void VehicleSchedules()
+	// J8-J11: schedules trimmed and split around the stored ones
+	private static void Schedules(string kind)
 	{
-		Console.WriteLine("== VehicleSchedule");
-		IAsset truck = Stored<IAsset>("Welririx.AssetManagement.Asset", "ID", "TRUCK-7", "UNITDESC", "Tipper truck");
+		Console.WriteLine("== " + kind);
+		object resource = Resource(kind, kind.Substring(0, 3).ToUpperInvariant() + "-7");
 		DateTime day = DateTime.Today.AddDays(1);
-		Schedule(truck, day.AddHours(10), day.AddHours(12));
-		Schedule(truck, day.AddHours(11), day.AddHours(13)); // its start is moved to 12:00
-		Schedule(truck, day.AddHours(15), day.AddHours(16));
-		Schedule(truck, day.AddHours(14), day.AddHours(18)); // split in two around 15:00-16:00
-		VehicleScheduleCollection schedules = New<VehicleScheduleCollection>("VehicleScheduleCollection");
-		schedules.SetDataValue("COMPKEY", truck.AssetKey);
-		foreach (IVehicleSchedule stored in schedules)
-			Console.WriteLine("stored: " + stored.Asset.ID + " " + stored.ScheduledStartDateTime.ToString("HH:mm") + "-" + stored.ScheduledCompletionDateTime.ToString("HH:mm"));
+		Schedule(kind, resource, day.AddHours(10), day.AddHours(12));
+		Schedule(kind, resource, day.AddHours(11), day.AddHours(13)); // its start is moved to 12:00
+		Schedule(kind, resource, day.AddHours(15), day.AddHours(16));
+		Schedule(kind, resource, day.AddHours(14), day.AddHours(18)); // split in two around 15:00-16:00
+		Component schedules = New<Component>(kind + "Collection");
+		if (resource is IEmployee) schedules.SetDataValue("EMPID", ((IEmployee)resource).EmployeeID);
+		else schedules.SetDataValue("COMPKEY", ((IAsset)resource).AssetKey);
+		foreach (dynamic stored in (IEnumerable)schedules)
+			Console.WriteLine("stored: " + stored.ScheduledStartDateTime.ToString("HH:mm") + "-" + stored.ScheduledCompletionDateTime.ToString("HH:mm"));
 	}
 
-	// J3: a vehicle pool, and a member's free windows of a day around its stored schedule
-	private static void VehiclePool()
+	// J3-J6: a pool, and a member's free windows of a day around its stored schedule
+	private static void Pool(string kind, string scheduleKind)
 	{
-		Console.WriteLine("== PoolVehicleType");
-		IPoolTypeCode code = StoredCode<IPoolTypeCode>("PoolTypeCode", "FLEET");
-		PoolVehicleType pool = New<PoolVehicleType>("PoolVehicleType");
-		pool.PoolID = "NORTH";
-		pool.PoolType = code;
-		Console.WriteLine("add pool NORTH: " + pool.Add());
-		IAsset van = Stored<IAsset>("Welririx.AssetManagement.Asset", "ID", "VAN-2");
-		PoolVehicle member = New<PoolVehicle>("PoolVehicle");
+		Console.WriteLine("== Pool" + kind + "Type");
+		dynamic pool = New<Component>("Pool" + kind + "Type");
+		pool.PoolID = kind.ToUpperInvariant();
+		pool.PoolType = StoredCode<IPoolTypeCode>("PoolTypeCode", kind.Substring(0, 3).ToUpperInvariant());
+		Console.WriteLine("add pool " + pool.PoolID + ": " + pool.Add());
+		object resource = Resource(kind, kind.Substring(0, 3).ToUpperInvariant() + "-2");
+		dynamic member = New<Component>("Pool" + kind);
 		member.PoolType = pool;
-		member.Asset = van;
-		Console.WriteLine("put VAN-2 in the pool: " + member.Add());
+		if (resource is IEmployee) member.Employee = (IEmployee)resource; else member.Asset = (IAsset)resource;
+		Console.WriteLine("put a member in the pool: " + member.Add());
 		DateTime day = DateTime.Today.AddDays(2);
-		Schedule(van, day.AddHours(11), day.AddHours(13));
+		Schedule(scheduleKind, resource, day.AddHours(11), day.AddHours(13));
 		Hashtable windows;
-		Console.WriteLine("availability of VAN-2 from 08:00 to 17:00: " + member.GetResourceAvailability(day, "08:00", "17:00", out windows));
+		Result result = resource is IEmployee
+			? member.GetResourceAvailability(day, "08:00", "17:00", false, out windows)
+			: member.GetResourceAvailability(day, "08:00", "17:00", out windows);
+		Console.WriteLine("availability from 08:00 to 17:00: " + result);
 		PrintWindows("free: ", windows);
 	}
 
