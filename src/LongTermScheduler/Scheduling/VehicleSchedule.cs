@@ -84,6 +84,11 @@ namespace Welririx.ResourcesManager.Scheduling
 					DateTime sDateTime = (DateTime)row[0];
 					DateTime cDateTime = (DateTime)row[1];
 
+					if (sDateTime > this.ScheduledCompletionDateTime || cDateTime < this.ScheduledStartDateTime)
+					{
+						continue;
+					}
+
 					if (sDateTime <= this.ScheduledStartDateTime && cDateTime >= this.ScheduledCompletionDateTime)
 					{
 						add = false;
