@@ -152,7 +152,7 @@ namespace Welririx.ResourcesManager.Scheduling
 							dr["gcGPItemCode"]=oFleetEquipmentSchedule.GroupProject .ProjectDescription ;
 						}
 						
-						dr["gcGPItem"]=oFleetEquipmentSchedule.WorkOrder .WorkOrderNumber.ToString();
+						dr["gcGPItem"]=oFleetEquipmentSchedule.GroupProject.GroupProjectKey.ToString();
 						dr["gcGPItemDescription"]=oFleetEquipmentSchedule .WorkDescription ;
 						dr["gcGPItemScheduleStart"]=oFleetEquipmentSchedule .ScheduledStartDateTime ;
 						dr["gcGPItemScheduleEnd"]=oFleetEquipmentSchedule .ScheduledCompletionDateTime ;
@@ -200,7 +200,7 @@ namespace Welririx.ResourcesManager.Scheduling
 							dr["gcSRItemCode"]=oFleetEquipmentSchedule.ServiceRequestNumber.Asset.AssetType.Description ;
 						}
 						
-						dr["gcSRItem"]=oFleetEquipmentSchedule.WorkOrder .WorkOrderNumber.ToString();
+						dr["gcSRItem"]=oFleetEquipmentSchedule.ServiceRequestNumber.ServiceRequestNumber.ToString();
 						dr["gcSRItemDescription"]=oFleetEquipmentSchedule .WorkDescription ;
 						dr["gcSRItemScheduleStart"]=oFleetEquipmentSchedule .ScheduledStartDateTime ;
 						dr["gcSRItemScheduleEnd"]=oFleetEquipmentSchedule .ScheduledCompletionDateTime ;
