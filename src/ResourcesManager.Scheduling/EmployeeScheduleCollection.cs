@@ -105,8 +105,8 @@ namespace Welririx.ResourcesManager.Scheduling
 			dBOperativeCollection2.Clear();
 			dBOperativeCollection2.Add(new IDOperativeByCommonID("ResourcesManager.Scheduling", "EmployeeSchedule.ScheduledStartDateTime", ComparisonOperator.Greater, dateTime));
 			dBOperativeCollection3.Add(new IDOperativeByCommonID("ResourcesManager.Scheduling", "EmployeeSchedule.ScheduledCompletionDateTime", ComparisonOperator.Less, dateTime2));
-			dBOperativeCollection2.Add(new IDOpNestCollection(dBOperativeCollection3, Concatinator.Or, Concatinator.Or));
-			dBOperativeCollection.Add(new IDOpNestCollection(dBOperativeCollection2, Concatinator.Or, Concatinator.Or));
+			dBOperativeCollection2.Add(new IDOpNestCollection(dBOperativeCollection3, Concatinator.And, Concatinator.And));
+			dBOperativeCollection.Add(new IDOpNestCollection(dBOperativeCollection2, Concatinator.And, Concatinator.And));
 			result = this.Load(dBOperativeCollection);
 			return result;
 		}
