@@ -148,7 +148,7 @@ namespace Welririx.ResourcesManager.Scheduling
 						{
 							dr["gcGPItemCode"] = itm.GroupProject.ProjectDescription;
 						}
-						dr["gcGPItem"] = itm.WorkOrder.WorkOrderNumber.ToString();						
+						dr["gcGPItem"] = itm.GroupProject.GroupProjectKey.ToString();						
 						dr["gcGPItemDescription"] = itm.WorkDescription;
 						dr["gcGPItemScheduleStart"] = itm.ScheduledStartDateTime;
 						dr["gcGPItemScheduleEnd"] = itm.ScheduledCompletionDateTime;
@@ -189,7 +189,7 @@ namespace Welririx.ResourcesManager.Scheduling
 						{
 							dr["gcSRItemCode"] = itm.ServiceRequestNumber.Asset.AssetType.Description;
 						}
-						dr["gcSRItem"] = itm.WorkOrder.WorkOrderNumber.ToString();						
+						dr["gcSRItem"] = itm.ServiceRequestNumber.ServiceRequestNumber.ToString();						
 						dr["gcSRItemDescription"] = itm.WorkDescription;
 						dr["gcSRItemScheduleStart"] = itm.ScheduledStartDateTime;
 						dr["gcSRItemScheduleEnd"] = itm.ScheduledCompletionDateTime;
