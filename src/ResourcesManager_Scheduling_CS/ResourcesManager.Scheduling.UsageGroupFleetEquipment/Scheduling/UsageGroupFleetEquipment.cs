@@ -55,8 +55,8 @@ namespace Welririx.ResourcesManager.Scheduling
 			//filter for GetFleetEqSchedule
 			filterGrp1.Add(new IDOperativeByCommonID("ResourcesManager.Scheduling", "FleetEquipmentSchedule.Asset", ComparisonOperator.Equal, Asset.AssetKey));
 			
-			filterSGrp1.Add(new IDOperativeByCommonID("ResourcesManager.Scheduling", "FleetEquipmentSchedule.ScheduledStartDateTime", ComparisonOperator.GreaterThanOrEqual, chkDateStart));
-			filterSGrp1.Add(new IDOperativeByCommonID("ResourcesManager.Scheduling", "FleetEquipmentSchedule.ScheduledCompletionDateTime", ComparisonOperator.LessThanOrEqual, chkDateEnd));
+			filterSGrp1.Add(new IDOperativeByCommonID("ResourcesManager.Scheduling", "FleetEquipmentSchedule.ScheduledStartDateTime", ComparisonOperator.LessThanOrEqual, chkDateEnd));
+			filterSGrp1.Add(new IDOperativeByCommonID("ResourcesManager.Scheduling", "FleetEquipmentSchedule.ScheduledCompletionDateTime", ComparisonOperator.GreaterThanOrEqual, chkDateStart));
 			
 			filterSGrp2.Add(new IDOperativeByCommonID("ResourcesManager.Scheduling", "FleetEquipmentSchedule.ScheduledStartDateTime", ComparisonOperator.LessThan, chkDateStart));
 			filterSGrp2.Add(new IDOperativeByCommonID("ResourcesManager.Scheduling", "FleetEquipmentSchedule.ScheduledStartDateTime", ComparisonOperator.GreaterThan, chkDateEnd));
