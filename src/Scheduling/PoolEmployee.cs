@@ -72,10 +72,10 @@ namespace Welririx.ResourcesManager.Scheduling
             if (av.DayOfWeekString == hrEndTime.DayOfWeek.ToString())
             {
               if (av.EffectiveDate == NullDefault.DateTimeDefault
-              || av.EffectiveDate < ServerApplication.GetDateToday())
+              || av.EffectiveDate <= CheckDate.Date)
               {
                 if (av.ExpireDate == NullDefault.DateTimeDefault
-                || av.ExpireDate > ServerApplication.GetDateToday())
+                || av.ExpireDate > CheckDate.Date)
                 {
                   bNoAvailSpecified = true;
                   DateTime startTime = av.ShiftBeginTime;

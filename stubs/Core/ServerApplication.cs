@@ -11,8 +11,6 @@ namespace Welririx.Core
 {
 	public static class ServerApplication
 	{
-		public static DateTime GetDateToday() { return DateTime.Today; }
-
 		public static Welririx.Core.Data.SchemaLoader GetSchemaLoader(object provider)
 		{
 			return new Welririx.Core.Data.SchemaLoader(provider);
