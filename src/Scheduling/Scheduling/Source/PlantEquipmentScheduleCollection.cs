@@ -152,7 +152,7 @@ namespace Welririx.ResourcesManager.Scheduling
 							dr["gcGPItemCode"] = pe.GroupProject.ProjectDescription;
 						}
 
-						dr["gcGPItem"] = pe.WorkOrder.WorkOrderNumber.ToString();
+						dr["gcGPItem"] = pe.GroupProject.GroupProjectKey.ToString();
 						dr["gcGPItemDescription"] = pe.WorkDescription;
 						dr["gcGPItemScheduleStart"] = pe.ScheduledStartDateTime;
 						dr["gcGPItemScheduleEnd"] = pe.ScheduledCompletionDateTime;
@@ -193,7 +193,7 @@ namespace Welririx.ResourcesManager.Scheduling
 							dr["gcSRItemCode"] = pe.ServiceRequestNumber.Asset.AssetType.Description;
 						}
 
-						dr["gcSRItem"] = pe.WorkOrder.WorkOrderNumber.ToString();
+						dr["gcSRItem"] = pe.ServiceRequestNumber.ServiceRequestNumber.ToString();
 						dr["gcSRItemDescription"] = pe.WorkDescription;
 						dr["gcSRItemScheduleStart"] = pe.ScheduledStartDateTime;
 						dr["gcSRItemScheduleEnd"] = pe.ScheduledCompletionDateTime;
