@@ -278,7 +278,9 @@ namespace Welririx.ResourcesManager.Scheduling
 			foreach (DictionaryEntry htParthours in htPartResult)
 			{
 				DateTime ResSart = (DateTime)htParthours.Key;
-				DateTime ResEnd = (DateTime)htParthours.Value;
+				if (!htPartTime.Contains(ResSart))
+					continue;
+				DateTime ResEnd = (DateTime)htPartTime[ResSart];
 				if (ResSart < ResEnd)
 				{
 					htPartBackup = new Hashtable();
@@ -302,6 +304,8 @@ namespace Welririx.ResourcesManager.Scheduling
 							htPartTime.Remove(ResSart);
 							htPartTime.Remove(AvailStart);
 							htPartTime.Add(NewStart, NewEnd);
+							ResSart = NewStart;
+							ResEnd = NewEnd;
 						}
 					}
 				}
@@ -343,10 +347,9 @@ namespace Welririx.ResourcesManager.Scheduling
 							htResAvail.Add(htSchedule.Value, OldAvailEnd);
 							break;
 						}
-						else if (ConfflictStart > AvailStart && ConflictEnd >= AvailEnd)
+						else if (ConfflictStart > AvailStart && ConfflictStart < AvailEnd && ConflictEnd >= AvailEnd)
 						{
 							htResAvail[AvailHours.Key] = htSchedule.Key;
-							break;
 						}
 						else if (AvailStart >= ConfflictStart && AvailEnd <= ConflictEnd)
 							htResAvail.Remove(AvailHours.Key);
