@@ -91,6 +91,10 @@ namespace Welririx.ResourcesManager.Scheduling
 					
 					dtSchStartDateTime = (DateTime)row[0];
 					dtSchCompletionDateTime = (DateTime)row[1];
+					if ((dtSchCompletionDateTime < ScheduledStartDateTime) || (dtSchStartDateTime > ScheduledCompletionDateTime))
+					{
+						continue;
+					}
 					if ((dtSchStartDateTime <= ScheduledStartDateTime) && (dtSchCompletionDateTime >= ScheduledCompletionDateTime))
 					{
 						needsToBeAdded = false;
