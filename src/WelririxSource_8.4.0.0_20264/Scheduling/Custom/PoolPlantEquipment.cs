@@ -163,9 +163,9 @@ namespace Welririx.ResourcesManager.Scheduling
 					{
 						DateTime dtFrom1 = (DateTime)dr[0];
 						DateTime dtTo1 = (DateTime)dr[1];
-						if (!htScheduled.Contains(dtFrom1))
+						if (!htScheduled.Contains(dtFrom1) || (DateTime)htScheduled[dtFrom1] < dtTo1)
 						{
-							htScheduled.Add(dtFrom1, dtTo1);
+							htScheduled[dtFrom1] = dtTo1;
 						}
 					}
 				}
