@@ -86,6 +86,9 @@ namespace Welririx.ResourcesManager.Scheduling
           {
             DateTime scheduleStartDateTime = (DateTime)row[0];
             DateTime scheduleCompletionDateTime = (DateTime)row[1];
+            if (scheduleStartDateTime > this.ScheduledCompletionDateTime || scheduleCompletionDateTime < this.ScheduledStartDateTime)
+              continue;
+
             if (scheduleStartDateTime <= this.ScheduledStartDateTime && scheduleCompletionDateTime >= this.ScheduledCompletionDateTime)
             {
               adding = false;
