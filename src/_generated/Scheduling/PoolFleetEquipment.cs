@@ -78,8 +78,8 @@ namespace Welririx.ResourcesManager.Scheduling
             oDBSelectOperatives.Add(new Welririx.Core.Data.IDOperativeByCommonID("ResourcesManager.Scheduling", "FleetEquipmentSchedule.ScheduledCompletionDateTime"));
             // Where clause manipulation
             oDBWhereOperatives.Add(new Welririx.Core.Data.IDOperativeByCommonID("ResourcesManager.Scheduling", "FleetEquipmentSchedule.Asset", Welririx.Core.Data.ComparisonOperator.Equals, Asset.AssetKey));
-            oDBWhereOperatives.Add(new Welririx.Core.Data.IDOperativeByCommonID("ResourcesManager.Scheduling", "FleetEquipmentSchedule.ScheduledStartDateTime", Welririx.Core.Data.ComparisonOperator.GreaterThanOrEqual, _EndTime));
-            oDBWhereOperatives.Add(new Welririx.Core.Data.IDOperativeByCommonID("ResourcesManager.Scheduling", "FleetEquipmentSchedule.ScheduledCompletionDateTime", Welririx.Core.Data.ComparisonOperator.LessThanOrEqual, _StartTime));
+            oDBWhereOperatives.Add(new Welririx.Core.Data.IDOperativeByCommonID("ResourcesManager.Scheduling", "FleetEquipmentSchedule.ScheduledStartDateTime", Welririx.Core.Data.ComparisonOperator.LessThanOrEqual, _StartTime));
+            oDBWhereOperatives.Add(new Welririx.Core.Data.IDOperativeByCommonID("ResourcesManager.Scheduling", "FleetEquipmentSchedule.ScheduledCompletionDateTime", Welririx.Core.Data.ComparisonOperator.GreaterThanOrEqual, _EndTime));
 
             Welririx.Core.Data.DataSource oDataSource = new Welririx.Core.Data.DataSource();
             Welririx.Core.Data.SchemaLoader oSchemaLoader = Welririx.Core.ServerApplication.GetSchemaLoader(GetProvider());
