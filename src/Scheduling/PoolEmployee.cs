@@ -120,8 +120,8 @@ namespace Welririx.ResourcesManager.Scheduling
         colIDFilter.Add(new IDOperativeByCommonID("ResourcesManager.Scheduling", "EmployeeSchedule.Employee", ComparisonOperator.Contains
           , this.Employee.EmployeeID));
 
-        colIDFilter.Add(new IDOperativeByCommonID("ResourcesManager.Scheduling", "EmployeeSchedule.ScheduledStartDateTime", ComparisonOperator.GreaterOrEqual, hrStartTime));
-        colIDFilter.Add(new IDOperativeByCommonID("ResourcesManager.Scheduling", "EmployeeSchedule.ScheduledCompletionDateTime", ComparisonOperator.LessOrEqual, hrEndTime));
+        colIDFilter.Add(new IDOperativeByCommonID("ResourcesManager.Scheduling", "EmployeeSchedule.ScheduledStartDateTime", ComparisonOperator.LessOrEqual, hrEndTime));
+        colIDFilter.Add(new IDOperativeByCommonID("ResourcesManager.Scheduling", "EmployeeSchedule.ScheduledCompletionDateTime", ComparisonOperator.GreaterOrEqual, hrStartTime));
 
         DataSource datasource = new DataSource();
         SchemaLoader schemaLoader = ServerApplication.GetSchemaLoader(this.GetProvider());

@@ -62,10 +62,10 @@ namespace Welririx.ResourcesManager.Scheduling
 											, Welririx.Core.Data.ComparisonOperator.EqualsOperator, Welririx.Core.Converter.CastToInt(this.Asset.AssetKey)));
 
 			condColl.Add(new Welririx.Core.Data.IDOperativeByCommonID(Welririx.Core.Converter.CastToString("ResourcesManager.Scheduling"), "VehicleSchedule.ScheduledStartDateTime"
-											, Welririx.Core.Data.ComparisonOperator.GreaterThanorEqualsOperator, Welririx.Core.Converter.CastToDateTime(dtAvailStartTime)));
+											, Welririx.Core.Data.ComparisonOperator.LesserThanorEqualsOperator, Welririx.Core.Converter.CastToDateTime(dtAvailEndTime)));
 
 			condColl.Add(new Welririx.Core.Data.IDOperativeByCommonID(Welririx.Core.Converter.CastToString("ResourcesManager.Scheduling"), "VehicleSchedule.ScheduledCompletionDateTime"
-											, Welririx.Core.Data.ComparisonOperator.LesserThanorEqualsOperator, Welririx.Core.Converter.CastToDateTime(dtAvailEndTime)));
+											, Welririx.Core.Data.ComparisonOperator.GreaterThanorEqualsOperator, Welririx.Core.Converter.CastToDateTime(dtAvailStartTime)));
 
 			Welririx.Core.Data.DataSource oDataSource = new Welririx.Core.Data.DataSource();
 
