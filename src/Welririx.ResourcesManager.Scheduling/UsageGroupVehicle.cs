@@ -61,8 +61,8 @@ namespace Welririx.ResourcesManager.Scheduling
             vColumns.Add(new IDOperativeByCommonID("ResourcesManager.Scheduling", "VehicleSchedule.ScheduledCompletionDateTime"));		
 
             dbOsA.Add(new IDOperativeByCommonID("ResourcesManager.Scheduling", "VehicleSchedule.Asset", ComparisonOperator.Equal, this.Asset.AssetKey));
-            dbOsB.Add(new IDOperativeByCommonID("ResourcesManager.Scheduling", "VehicleSchedule.ScheduledStartDateTime", ComparisonOperator.GreaterThanOrEqual, dtMinStartDate));
-            dbOsB.Add(new IDOperativeByCommonID("ResourcesManager.Scheduling", "VehicleSchedule.ScheduledCompletionDateTime", ComparisonOperator.LessThanOrEqual, dtMaxStartDate));
+            dbOsB.Add(new IDOperativeByCommonID("ResourcesManager.Scheduling", "VehicleSchedule.ScheduledStartDateTime", ComparisonOperator.LessThanOrEqual, dtMaxStartDate));
+            dbOsB.Add(new IDOperativeByCommonID("ResourcesManager.Scheduling", "VehicleSchedule.ScheduledCompletionDateTime", ComparisonOperator.GreaterThanOrEqual, dtMinStartDate));
             dbOsC.Add(new IDOperativeByCommonID("ResourcesManager.Scheduling", "VehicleSchedule.ScheduledStartDateTime", ComparisonOperator.LessThan, dtMinStartDate));
             dbOsC.Add(new IDOperativeByCommonID("ResourcesManager.Scheduling", "VehicleSchedule.ScheduledStartDateTime", ComparisonOperator.GreaterThan, dtMaxStartDate));
             dbOsB.Add(new IDOpNestCollection(dbOsC, Concatinator.And, Concatinator.Not));

@@ -68,8 +68,8 @@ namespace Welririx.ResourcesManager.Scheduling
 			dboItems.Add(new IDOperativeByCommonID("ResourcesManager.Scheduling", "EmployeeSchedule.ScheduledCompletionDateTime"));
 
 			dboFilter.Add(new IDOperativeByCommonID("ResourcesManager.Scheduling", "EmployeeSchedule.Employee", ComparisonOperator.Equal, EmployeeID.EmployeeID));
-			dboFilter.Add(new IDOperativeByCommonID("ResourcesManager.Scheduling", "EmployeeSchedule.ScheduledStartDateTime", ComparisonOperator.GreaterThanOrEqual, dtStartDate));
-			dboFilter.Add(new IDOperativeByCommonID("ResourcesManager.Scheduling", "EmployeeSchedule.ScheduledCompletionDateTime", ComparisonOperator.LessThanOrEqual, dtEndDate));
+			dboFilter.Add(new IDOperativeByCommonID("ResourcesManager.Scheduling", "EmployeeSchedule.ScheduledStartDateTime", ComparisonOperator.LessThanOrEqual, dtEndDate));
+			dboFilter.Add(new IDOperativeByCommonID("ResourcesManager.Scheduling", "EmployeeSchedule.ScheduledCompletionDateTime", ComparisonOperator.GreaterThanOrEqual, dtStartDate));
 
 			DataSource oSource = new DataSource();
 

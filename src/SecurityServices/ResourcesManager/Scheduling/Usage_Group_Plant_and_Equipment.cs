@@ -61,8 +61,8 @@ namespace Welririx.ResourcesManager.Scheduling
 
             //Where filter
             whereColl.Add(new IDOperativeByCommonID("ResourcesManager.Scheduling", "PlantEquipmentSchedule.Asset", ComparisonOperator.Equals, this.Asset.AssetKey));
-            dblAndCollStartDateTime.Add(new IDOperativeByCommonID("ResourcesManager.Scheduling", "PlantEquipmentSchedule.ScheduledStartDateTime", ComparisonOperator.GreaterThanOrEqual, MyDay));
-            dblAndCollStartDateTime.Add(new IDOperativeByCommonID("ResourcesManager.Scheduling", "PlantEquipmentSchedule.ScheduledCompletionDateTime", ComparisonOperator.LessThanOrEqual, EndDay));
+            dblAndCollStartDateTime.Add(new IDOperativeByCommonID("ResourcesManager.Scheduling", "PlantEquipmentSchedule.ScheduledStartDateTime", ComparisonOperator.LessThanOrEqual, EndDay));
+            dblAndCollStartDateTime.Add(new IDOperativeByCommonID("ResourcesManager.Scheduling", "PlantEquipmentSchedule.ScheduledCompletionDateTime", ComparisonOperator.GreaterThanOrEqual, MyDay));
 
             dblOrCollCompleteDateTime.Add(new IDOperativeByCommonID("ResourcesManager.Scheduling", "PlantEquipmentSchedule.ScheduledStartDateTime", ComparisonOperator.LessThan, MyDay));
             dblOrCollCompleteDateTime.Add(new IDOperativeByCommonID("ResourcesManager.Scheduling", "PlantEquipmentSchedule.ScheduledStartDateTime", ComparisonOperator.GreaterThan, EndDay));
