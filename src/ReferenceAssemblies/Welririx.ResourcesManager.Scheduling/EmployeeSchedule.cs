@@ -120,6 +120,10 @@ namespace Welririx.ResourcesManager.Scheduling
 				{
 					DateTime start = (DateTime)r[0];
 					DateTime end = (DateTime)r[1];
+					if(start > this.ScheduledCompletionDateTime || end < this.ScheduledStartDateTime)
+					{
+						continue;
+					}
 
 					if(start <= this.ScheduledStartDateTime && end >= this.ScheduledCompletionDateTime)
 					{
@@ -260,6 +264,10 @@ namespace Welririx.ResourcesManager.Scheduling
                         {
                             DateTime start = (DateTime)r[0];
                             DateTime end = (DateTime)r[1];
+                            if(start > this.ScheduledCompletionDateTime || end < this.ScheduledStartDateTime)
+                            {
+                                continue;
+                            }
 
                             if(start <= this.ScheduledStartDateTime && end >= this.ScheduledCompletionDateTime)
                             {
