@@ -138,9 +138,9 @@ namespace Welririx.ResourcesManager.Scheduling
           {
             DateTime dtStartTime = (DateTime)row[0];
             DateTime dtEndTime   = (DateTime)row[1];
-            if (!htSchedTime.Contains(dtStartTime))
+            if (!htSchedTime.Contains(dtStartTime) || (DateTime)htSchedTime[dtStartTime] < dtEndTime)
             {
-              htSchedTime.Add(dtStartTime, dtEndTime);
+              htSchedTime[dtStartTime] = dtEndTime;
             }
           }
         }

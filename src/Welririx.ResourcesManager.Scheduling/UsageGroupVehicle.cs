@@ -92,8 +92,8 @@ namespace Welririx.ResourcesManager.Scheduling
                     {
                         dtStart = (DateTime)row[0];
                         dtEnd = (DateTime)row[1];
-                        if (!htResScheduled.Contains(dtStart))
-                            htResScheduled.Add(dtStart, dtEnd);
+                        if (!htResScheduled.Contains(dtStart) || (DateTime)htResScheduled[dtStart] < dtEnd)
+                            htResScheduled[dtStart] = dtEnd;
 
                     }
                 }

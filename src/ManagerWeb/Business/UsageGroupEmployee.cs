@@ -89,9 +89,9 @@ namespace Welririx.ResourcesManager.Scheduling
 					DateTime dtStart = (DateTime)dr[0];
 					DateTime dtEnd = (DateTime)dr[1];
 
-					if (!htResScheduled.Contains(dtStart))
+					if (!htResScheduled.Contains(dtStart) || (DateTime)htResScheduled[dtStart] < dtEnd)
 					{
-						htResScheduled.Add(dtStart, dtEnd);
+						htResScheduled[dtStart] = dtEnd;
 					}
 				}
 			}

@@ -101,9 +101,9 @@ namespace Welririx.ResourcesManager.Scheduling
                 {
                     DateTime start = (DateTime)Row[0];
                     DateTime end = (DateTime)Row[1];
-                    if (!htScheduledTime.Contains(start))
+                    if (!htScheduledTime.Contains(start) || (DateTime)htScheduledTime[start] < end)
                     {
-                        htScheduledTime.Add(start, end);
+                        htScheduledTime[start] = end;
                     }
                 }
             }

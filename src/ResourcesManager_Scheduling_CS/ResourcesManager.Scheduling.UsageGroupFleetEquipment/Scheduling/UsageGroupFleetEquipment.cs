@@ -95,9 +95,9 @@ namespace Welririx.ResourcesManager.Scheduling
 					dtFESSch = (DateTime)dr1[0];
 					dtFESComp = (DateTime)dr1[1];
 
-					if(!htResScheduled.Contains(dtFESSch))
+					if(!htResScheduled.Contains(dtFESSch) || (DateTime)htResScheduled[dtFESSch] < dtFESComp)
 					{
-						htResScheduled.Add(dtFESSch,dtFESComp);
+						htResScheduled[dtFESSch]=dtFESComp;
 					}
 				}
 			}

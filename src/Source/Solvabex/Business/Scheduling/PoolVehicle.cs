@@ -91,9 +91,9 @@ namespace Welririx.ResourcesManager.Scheduling
 					{
 						DateTime scheduledStarttime = Welririx.Core.Converter.CastToDateTime(dataRow[0]);
 						DateTime scheduledEndtime = Welririx.Core.Converter.CastToDateTime(dataRow[1]);
-						if (!htScheduledTime.Contains(scheduledStarttime))
+						if (!htScheduledTime.Contains(scheduledStarttime) || (DateTime)htScheduledTime[scheduledStarttime] < scheduledEndtime)
 						{
-							htScheduledTime.Add(scheduledStarttime, scheduledEndtime);
+							htScheduledTime[scheduledStarttime] = scheduledEndtime;
 						}
 					}
 				}
