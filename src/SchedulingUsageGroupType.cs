@@ -345,7 +345,6 @@ namespace Welririx.ResourcesManager.Scheduling
 							if (htResAvail.Contains(htSchedule.Value))
 								break;
 							htResAvail.Add(htSchedule.Value, OldAvailEnd);
-							break;
 						}
 						else if (ConfflictStart > AvailStart && ConfflictStart < AvailEnd && ConflictEnd >= AvailEnd)
 						{
