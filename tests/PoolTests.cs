@@ -69,8 +69,9 @@ namespace Welririx.ResourcesManager.Scheduling.Tests
 			foreach (object each in (IEnumerable)loaded.GetType().GetProperty("Pool" + kind + "s").GetValue(loaded)) members++;
 			Assert.Equal(2, members);
 
+			Records.Schedule(scheduleKind, first, 7, 9);
 			Records.Schedule(scheduleKind, first, 10, 12);
-			Assert.Equal("08:00-10:00 12:00-17:00", Records.Windows(Availability(kind, member)));
+			Assert.Equal("09:00-10:00 12:00-17:00", Records.Windows(Availability(kind, member)));
 
 			loaded.Description = "Renamed";
 			Server.Succeeds(loaded.Update());
@@ -103,7 +104,8 @@ namespace Welririx.ResourcesManager.Scheduling.Tests
 			}
 
 			Records.Schedule(scheduleKind, asset, 13, 14);
-			Assert.Equal("08:00-13:00 14:00-17:00", Records.Windows(Availability(kind, member)));
+			Records.Schedule(scheduleKind, asset, 16, 18);
+			Assert.Equal("08:00-13:00 14:00-16:00", Records.Windows(Availability(kind, member)));
 		}
 
 		[Fact]

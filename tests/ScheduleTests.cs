@@ -4,6 +4,7 @@ using System.Data;
 using Welririx.AssetManagement;
 using Welririx.Core;
 using Welririx.Core.Business;
+using Welririx.CRM;
 using Welririx.Resources;
 using Welririx.WorkManagement;
 using Xunit;
@@ -45,7 +46,8 @@ namespace Welririx.ResourcesManager.Scheduling.Tests
 			dynamic schedule = Records.NewSchedule(kind, asset, Records.At(8), Records.At(12));
 			schedule.WorkOrder = workOrder;
 			schedule.GroupProject = project;
-			schedule.ServiceRequestNumber = Records.ServiceRequest(asset);
+			IServiceRequest request = Records.ServiceRequest(asset);
+			schedule.ServiceRequestNumber = request;
 			schedule.WorkDescription = "Dig the trench";
 			Server.Succeeds(schedule.Add());
 
@@ -57,8 +59,10 @@ namespace Welririx.ResourcesManager.Scheduling.Tests
 			Assert.Equal("DIG", row[1]);
 			Assert.Equal("Dig the trench", row[2]);
 			Server.Succeeds((Result)collection.GetType().GetMethod("GetAssignedGroupProject" + suffix).Invoke(collection, args));
+			Assert.Equal(project.GroupProjectKey.ToString(), ((DataSet)args[0]).Tables[0].Rows[0][0]);
 			Assert.Equal("Bridge works", ((DataSet)args[0]).Tables[0].Rows[0][1]);
 			Server.Succeeds((Result)collection.GetType().GetMethod("GetAssignedServiceRequest" + suffix).Invoke(collection, args));
+			Assert.Equal(request.ServiceRequestNumber.ToString(), ((DataSet)args[0]).Tables[0].Rows[0][0]);
 			Assert.Equal("Loader", ((DataSet)args[0]).Tables[0].Rows[0][1]);
 
 			Server.Succeeds(collection.GetScheduleWithNumDate("WorkOrder", workOrder.WorkOrderNumber, Records.Day));
@@ -113,10 +117,14 @@ namespace Welririx.ResourcesManager.Scheduling.Tests
 			Server.Succeeds(Records.NewSchedule(kind, resource, Records.At(11), Records.At(13)).Add());     // start trimmed to 12:00
 			Server.Succeeds(Records.NewSchedule(kind, resource, Records.At(10, 1), Records.At(12, 1)).Add());
 			Server.Succeeds(Records.NewSchedule(kind, resource, Records.At(8, 1), Records.At(14, 1)).Add()); // split around it
+			Server.Succeeds(Records.NewSchedule(kind, resource, Records.At(10, 2), Records.At(12, 2)).Add());
+			Server.Succeeds(Records.NewSchedule(kind, resource, Records.At(12, 2), Records.At(13, 2)).Add());
+			Server.Succeeds(Records.NewSchedule(kind, resource, Records.At(8, 2), Records.At(15, 2)).Add()); // split, and no overlap with the second
 			Assert.Equal(new[]
 			{
 				Span(Records.At(9), Records.At(10)), Span(Records.At(10), Records.At(12)), Span(Records.At(12), Records.At(13)),
 				Span(Records.At(8, 1), Records.At(10, 1)), Span(Records.At(10, 1), Records.At(12, 1)), Span(Records.At(12, 1), Records.At(14, 1)),
+				Span(Records.At(8, 2), Records.At(10, 2)), Span(Records.At(10, 2), Records.At(12, 2)), Span(Records.At(12, 2), Records.At(13, 2)), Span(Records.At(13, 2), Records.At(15, 2)),
 			}, Stored(kind, resource));
 		}
 

@@ -50,6 +50,7 @@ namespace Welririx.ResourcesManager.Scheduling.Tests
 			Member("PlantEquipment", group, mixer);
 			Member("Employee", group, driver);
 			Records.Schedule("VehicleSchedule", truck, 9, 10);
+			Records.Schedule("FleetEquipmentSchedule", crane, -2, 8.5); // from the night before
 			Records.Schedule("FleetEquipmentSchedule", crane, 11, 12);
 			Records.Schedule("PlantEquipmentSchedule", mixer, 13, 14);
 			Records.Schedule("EmployeeSchedule", driver, 15, 16);
@@ -57,13 +58,13 @@ namespace Welririx.ResourcesManager.Scheduling.Tests
 			UsageGroupType loaded = Server.New<UsageGroupType>("UsageGroupType");
 			loaded.UsageGroupKey = group.UsageGroupKey;
 			Assert.Equal("09:00-10:00", Schedules(Single(loaded.UsageGroupVehicles)));
-			Assert.Equal("11:00-12:00", Schedules(Single(loaded.UsageGroupFleetEquipments)));
+			Assert.Equal("11:00-12:00 22:00-08:30", Schedules(Single(loaded.UsageGroupFleetEquipments)));
 			Assert.Equal("13:00-14:00", Schedules(Single(loaded.UsageGroupPlantEquipments)));
 			Assert.Equal("15:00-16:00", Schedules(Single(loaded.UsageGroupEmployees), false));
 
 			Hashtable full, partial;
 			Server.Succeeds(loaded.GetFullAvailability(Records.Day, "08:00", "17:00", false, out full));
-			Assert.Equal("08:00-09:00 10:00-11:00 12:00-13:00 14:00-15:00 16:00-17:00", Records.Windows(full));
+			Assert.Equal("08:30-09:00 10:00-11:00 12:00-13:00 14:00-15:00 16:00-17:00", Records.Windows(full));
 			Server.Succeeds(loaded.GetPartialAvailability(Records.Day, "08:00", "17:00", false, out partial));
 			Assert.Equal("08:00-17:00", Records.Windows(partial));
 
@@ -104,6 +105,7 @@ namespace Welririx.ResourcesManager.Scheduling.Tests
 			Member("Vehicle", group, second);
 			Records.Schedule("VehicleSchedule", first, 8, 12);
 			Records.Schedule("VehicleSchedule", second, 10, 14);
+			Records.Schedule("VehicleSchedule", second, 18, 19); // after the window: frees nothing
 			Hashtable full, partial;
 			Server.Succeeds(group.GetFullAvailability(Records.Day, "08:00", "17:00", false, out full));
 			Server.Succeeds(group.GetPartialAvailability(Records.Day, "08:00", "17:00", false, out partial));
@@ -116,6 +118,23 @@ namespace Welririx.ResourcesManager.Scheduling.Tests
 			again.UsageGroupKey = group.UsageGroupKey;
 			Server.Succeeds(again.GetPartialAvailability(Records.Day, "08:00", "17:00", false, out partial));
 			Assert.Equal("08:00-17:00", Records.Windows(partial));
+		}
+
+		[Fact]
+		public void PartialWindowsThatChainAreMergedIntoOne()
+		{
+			DateTime day = new DateTime(2026, 1, 1); // a fixed day: the windows come out of the hashtable in the same order on every run
+			UsageGroupType group = NewGroup();
+			double[][] bookings = { new[] { 10.0, 17 }, new[] { 8.0, 9, 12, 17 }, new[] { 8.0, 11, 14, 17 } }; // free 08-10, 09-12, 11-14
+			foreach (double[] hours in bookings)
+			{
+				IAsset vehicle = Records.Asset(Server.Unique("V"));
+				Member("Vehicle", group, vehicle);
+				for (int i = 0; i < hours.Length; i += 2) Server.Succeeds(Records.NewSchedule("VehicleSchedule", vehicle, day.AddHours(hours[i]), day.AddHours(hours[i + 1])).Add());
+			}
+			Hashtable partial;
+			Server.Succeeds(group.GetPartialAvailability(day, "08:00", "17:00", false, out partial));
+			Assert.Equal("08:00-14:00", Records.Windows(partial));
 		}
 
 		[Fact]
