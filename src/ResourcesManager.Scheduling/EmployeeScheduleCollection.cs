@@ -58,7 +58,7 @@ namespace Welririx.ResourcesManager.Scheduling
 			Result result = Result.Success;
 			if (ds != null)
 			{
-				foreach (IEmployeeSchedule employeeSchedule in (IEnumerable)this)
+				foreach (IEmployeeSchedule employeeSchedule in this)
 				{
 					DataRow dataRow = ds.Tables[0].NewRow();
 					dataRow["gcOrdinal"] = "E" + employeeSchedule.Employee.EmployeeID;
@@ -82,11 +82,11 @@ namespace Welririx.ResourcesManager.Scheduling
 		public Result GetScheduleWithNumDate(string sType, int iKeyNumber, DateTime dtCompareDate)
 		{
 			Result result = Result.Success;
-			DateTime dateTime = dtCompareDate.AddDays(-1.0);
-			DateTime dateTime2 = dtCompareDate.AddDays(1.0);
-			DBOperativeCollection dBOperativeCollection = new DBOperativeCollection();
-			DBOperativeCollection dBOperativeCollection2 = new DBOperativeCollection();
-			DBOperativeCollection dBOperativeCollection3 = new DBOperativeCollection();
+			DateTime dtFromDate = dtCompareDate.AddDays(-1.0);
+			DateTime dtToDate = dtCompareDate.AddDays(1.0);
+			DBOperativeCollection operativesMain = new DBOperativeCollection();
+			DBOperativeCollection operativesDateBrkets = new DBOperativeCollection();
+			DBOperativeCollection operativesDateBrkets2 = new DBOperativeCollection();
 			string moduleName = "ResourcesManager.Scheduling";
 			string commonID = "";
 			if (sType == "WorkOrder")
@@ -101,13 +101,13 @@ namespace Welririx.ResourcesManager.Scheduling
 			{
 				commonID = "EmployeeSchedule.ServiceRequestNumber.ServiceRequestNumber";
 			}
-			dBOperativeCollection.Add(new IDOperativeByCommonID(moduleName, commonID, ComparisonOperator.Equal, iKeyNumber));
-			dBOperativeCollection2.Clear();
-			dBOperativeCollection2.Add(new IDOperativeByCommonID("ResourcesManager.Scheduling", "EmployeeSchedule.ScheduledStartDateTime", ComparisonOperator.Greater, dateTime));
-			dBOperativeCollection3.Add(new IDOperativeByCommonID("ResourcesManager.Scheduling", "EmployeeSchedule.ScheduledCompletionDateTime", ComparisonOperator.Less, dateTime2));
-			dBOperativeCollection2.Add(new IDOpNestCollection(dBOperativeCollection3, Concatinator.And, Concatinator.And));
-			dBOperativeCollection.Add(new IDOpNestCollection(dBOperativeCollection2, Concatinator.And, Concatinator.And));
-			result = this.Load(dBOperativeCollection);
+			operativesMain.Add(new IDOperativeByCommonID(moduleName, commonID, ComparisonOperator.Equal, iKeyNumber));
+			operativesDateBrkets.Clear();
+			operativesDateBrkets.Add(new IDOperativeByCommonID("ResourcesManager.Scheduling", "EmployeeSchedule.ScheduledStartDateTime", ComparisonOperator.Greater, dtFromDate));
+			operativesDateBrkets2.Add(new IDOperativeByCommonID("ResourcesManager.Scheduling", "EmployeeSchedule.ScheduledCompletionDateTime", ComparisonOperator.Less, dtToDate));
+			operativesDateBrkets.Add(new IDOpNestCollection(operativesDateBrkets2, Concatinator.And, Concatinator.And));
+			operativesMain.Add(new IDOpNestCollection(operativesDateBrkets, Concatinator.And, Concatinator.And));
+			result = this.Load(operativesMain);
 			return result;
 		}
 	}

@@ -35,11 +35,11 @@ namespace Welririx.ResourcesManager.Scheduling
 				{
 					this.LoadByKey();
 				}
-				bool flag = false;
+				bool valueChanged = false;
 				if (this._employeeScheduleBaseData.COMPTYPE != value)
 				{
 					this._employeeScheduleBaseData.SetDirty("COMPTYPE");
-					flag = true;
+					valueChanged = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -51,7 +51,7 @@ namespace Welririx.ResourcesManager.Scheduling
 					this._employeeScheduleBaseData.SetNotNull("COMPTYPE");
 					this._employeeScheduleBaseData.COMPTYPE = value;
 				}
-				if (flag)
+				if (valueChanged)
 				{
 					this.InternalOnPropertyChanged("COMPTYPE", this._employeeScheduleBaseData.COMPTYPE);
 				}
@@ -74,11 +74,11 @@ namespace Welririx.ResourcesManager.Scheduling
 				{
 					this.LoadByKey();
 				}
-				bool flag = false;
+				bool valueChanged = false;
 				if (this._employeeScheduleBaseData.EMPID != value)
 				{
 					this._employeeScheduleBaseData.SetDirty("EMPID");
-					flag = true;
+					valueChanged = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -90,7 +90,7 @@ namespace Welririx.ResourcesManager.Scheduling
 					this._employeeScheduleBaseData.SetNotNull("EMPID");
 					this._employeeScheduleBaseData.EMPID = value;
 				}
-				if (flag)
+				if (valueChanged)
 				{
 					this.InternalOnPropertyChanged("EMPID", this._employeeScheduleBaseData.EMPID);
 				}
@@ -113,11 +113,11 @@ namespace Welririx.ResourcesManager.Scheduling
 				{
 					this.LoadByKey();
 				}
-				bool flag = false;
+				bool valueChanged = false;
 				if (this._employeeScheduleBaseData.LEAVEKEY != value)
 				{
 					this._employeeScheduleBaseData.SetDirty("LEAVEKEY");
-					flag = true;
+					valueChanged = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -129,7 +129,7 @@ namespace Welririx.ResourcesManager.Scheduling
 					this._employeeScheduleBaseData.SetNotNull("LEAVEKEY");
 					this._employeeScheduleBaseData.LEAVEKEY = value;
 				}
-				if (flag)
+				if (valueChanged)
 				{
 					this.InternalOnPropertyChanged("LEAVEKEY", this._employeeScheduleBaseData.LEAVEKEY);
 				}
@@ -152,11 +152,11 @@ namespace Welririx.ResourcesManager.Scheduling
 				{
 					this.LoadByKey();
 				}
-				bool flag = false;
+				bool valueChanged = false;
 				if (this._employeeScheduleBaseData.OTHERKEY != value)
 				{
 					this._employeeScheduleBaseData.SetDirty("OTHERKEY");
-					flag = true;
+					valueChanged = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -168,7 +168,7 @@ namespace Welririx.ResourcesManager.Scheduling
 					this._employeeScheduleBaseData.SetNotNull("OTHERKEY");
 					this._employeeScheduleBaseData.OTHERKEY = value;
 				}
-				if (flag)
+				if (valueChanged)
 				{
 					this.InternalOnPropertyChanged("OTHERKEY", this._employeeScheduleBaseData.OTHERKEY);
 				}
@@ -191,11 +191,11 @@ namespace Welririx.ResourcesManager.Scheduling
 				{
 					this.LoadByKey();
 				}
-				bool flag = false;
+				bool valueChanged = false;
 				if (this._employeeScheduleBaseData.GRPPROJKEY != value)
 				{
 					this._employeeScheduleBaseData.SetDirty("GRPPROJKEY");
-					flag = true;
+					valueChanged = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -207,7 +207,7 @@ namespace Welririx.ResourcesManager.Scheduling
 					this._employeeScheduleBaseData.SetNotNull("GRPPROJKEY");
 					this._employeeScheduleBaseData.GRPPROJKEY = value;
 				}
-				if (flag)
+				if (valueChanged)
 				{
 					this.InternalOnPropertyChanged("GRPPROJKEY", this._employeeScheduleBaseData.GRPPROJKEY);
 				}
@@ -222,7 +222,7 @@ namespace Welririx.ResourcesManager.Scheduling
 			}
 			set
 			{
-				bool flag = false;
+				bool valueChanged = false;
 				bool flag2 = false;
 				if (this._employeeScheduleBaseData.SCHEDKEY != value)
 				{
@@ -230,7 +230,7 @@ namespace Welririx.ResourcesManager.Scheduling
 					flag2 = true;
 					base.IsValid = false;
 					base.IsLoaded = false;
-					flag = true;
+					valueChanged = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -242,7 +242,7 @@ namespace Welririx.ResourcesManager.Scheduling
 					this._employeeScheduleBaseData.SetNotNull("SCHEDKEY");
 					this._employeeScheduleBaseData.SCHEDKEY = value;
 				}
-				if (flag)
+				if (valueChanged)
 				{
 					base.NotifyParent();
 				}
@@ -269,11 +269,11 @@ namespace Welririx.ResourcesManager.Scheduling
 				{
 					this.LoadByKey();
 				}
-				bool flag = false;
+				bool valueChanged = false;
 				if (this._employeeScheduleBaseData.SERVNO != value)
 				{
 					this._employeeScheduleBaseData.SetDirty("SERVNO");
-					flag = true;
+					valueChanged = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -285,7 +285,7 @@ namespace Welririx.ResourcesManager.Scheduling
 					this._employeeScheduleBaseData.SetNotNull("SERVNO");
 					this._employeeScheduleBaseData.SERVNO = value;
 				}
-				if (flag)
+				if (valueChanged)
 				{
 					this.InternalOnPropertyChanged("SERVNO", this._employeeScheduleBaseData.SERVNO);
 				}
@@ -308,11 +308,11 @@ namespace Welririx.ResourcesManager.Scheduling
 				{
 					this.LoadByKey();
 				}
-				bool flag = false;
+				bool valueChanged = false;
 				if (this._employeeScheduleBaseData.HISTKEY != value)
 				{
 					this._employeeScheduleBaseData.SetDirty("HISTKEY");
-					flag = true;
+					valueChanged = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -324,7 +324,7 @@ namespace Welririx.ResourcesManager.Scheduling
 					this._employeeScheduleBaseData.SetNotNull("HISTKEY");
 					this._employeeScheduleBaseData.HISTKEY = value;
 				}
-				if (flag)
+				if (valueChanged)
 				{
 					this.InternalOnPropertyChanged("HISTKEY", this._employeeScheduleBaseData.HISTKEY);
 				}
