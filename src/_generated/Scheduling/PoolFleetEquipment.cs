@@ -63,9 +63,9 @@ namespace Welririx.ResourcesManager.Scheduling
 
             string[] _strStartTime = strStartTime.Split(':');
             string[] _strEndTime = strEndTime.Split(':');
-            DateTime _StartTime = new DateTime(CheckDate.Year, CheckDate.Month, CheckDate.Day, Welririx.Core.Converter.CastToInt(_strEndTime[0]), Welririx.Core.Converter.CastToInt(_strEndTime[1]), 0);
-            DateTime _EndTime = new DateTime(CheckDate.Year, CheckDate.Month, CheckDate.Day, Welririx.Core.Converter.CastToInt(_strStartTime[0]), Welririx.Core.Converter.CastToInt(_strStartTime[1]), 0);
-            htAvailTime.Add(_EndTime, _StartTime);
+            DateTime _EndTime = new DateTime(CheckDate.Year, CheckDate.Month, CheckDate.Day, Welririx.Core.Converter.CastToInt(_strEndTime[0]), Welririx.Core.Converter.CastToInt(_strEndTime[1]), 0);
+            DateTime _StartTime = new DateTime(CheckDate.Year, CheckDate.Month, CheckDate.Day, Welririx.Core.Converter.CastToInt(_strStartTime[0]), Welririx.Core.Converter.CastToInt(_strStartTime[1]), 0);
+            htAvailTime.Add(_StartTime, _EndTime);
 
             //Intialize parameters
             Welririx.Core.Data.Paging.DataSetPager oFilteredDataSetPager = null;
@@ -78,8 +78,8 @@ namespace Welririx.ResourcesManager.Scheduling
             oDBSelectOperatives.Add(new Welririx.Core.Data.IDOperativeByCommonID("ResourcesManager.Scheduling", "FleetEquipmentSchedule.ScheduledCompletionDateTime"));
             // Where clause manipulation
             oDBWhereOperatives.Add(new Welririx.Core.Data.IDOperativeByCommonID("ResourcesManager.Scheduling", "FleetEquipmentSchedule.Asset", Welririx.Core.Data.ComparisonOperator.Equals, Asset.AssetKey));
-            oDBWhereOperatives.Add(new Welririx.Core.Data.IDOperativeByCommonID("ResourcesManager.Scheduling", "FleetEquipmentSchedule.ScheduledStartDateTime", Welririx.Core.Data.ComparisonOperator.LessThanOrEqual, _StartTime));
-            oDBWhereOperatives.Add(new Welririx.Core.Data.IDOperativeByCommonID("ResourcesManager.Scheduling", "FleetEquipmentSchedule.ScheduledCompletionDateTime", Welririx.Core.Data.ComparisonOperator.GreaterThanOrEqual, _EndTime));
+            oDBWhereOperatives.Add(new Welririx.Core.Data.IDOperativeByCommonID("ResourcesManager.Scheduling", "FleetEquipmentSchedule.ScheduledStartDateTime", Welririx.Core.Data.ComparisonOperator.LessThanOrEqual, _EndTime));
+            oDBWhereOperatives.Add(new Welririx.Core.Data.IDOperativeByCommonID("ResourcesManager.Scheduling", "FleetEquipmentSchedule.ScheduledCompletionDateTime", Welririx.Core.Data.ComparisonOperator.GreaterThanOrEqual, _StartTime));
 
             Welririx.Core.Data.DataSource oDataSource = new Welririx.Core.Data.DataSource();
             Welririx.Core.Data.SchemaLoader oSchemaLoader = Welririx.Core.ServerApplication.GetSchemaLoader(GetProvider());
