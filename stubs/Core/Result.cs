@@ -109,12 +109,6 @@ namespace Welririx.Core
 			if (value != null && !(value is DBNull) && DateTime.TryParse(Convert.ToString(value, CultureInfo.InvariantCulture), CultureInfo.InvariantCulture, DateTimeStyles.None, out date)) return date;
 			return Welririx.Core.Business.NullDefault.DateTimeDefault;
 		}
-
-		public static string CastToString(object value)
-		{
-			if (value == null || value is DBNull) return "";
-			return Convert.ToString(value, CultureInfo.InvariantCulture);
-		}
 	}
 }
 

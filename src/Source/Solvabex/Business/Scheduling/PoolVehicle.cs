@@ -54,18 +54,18 @@ namespace Welririx.ResourcesManager.Scheduling
 
 			Welririx.Core.Data.DBOperativeCollection selColl = new Welririx.Core.Data.DBOperativeCollection();
 
-			selColl.Add(new Welririx.Core.Data.IDOperativeByCommonID(Welririx.Core.Converter.CastToString("ResourcesManager.Scheduling"), "VehicleSchedule.ScheduledStartDateTime"));
+			selColl.Add(new Welririx.Core.Data.IDOperativeByCommonID("ResourcesManager.Scheduling", "VehicleSchedule.ScheduledStartDateTime"));
 
-			selColl.Add(new Welririx.Core.Data.IDOperativeByCommonID(Welririx.Core.Converter.CastToString("ResourcesManager.Scheduling"), "VehicleSchedule.ScheduledCompletionDateTime"));
+			selColl.Add(new Welririx.Core.Data.IDOperativeByCommonID("ResourcesManager.Scheduling", "VehicleSchedule.ScheduledCompletionDateTime"));
 
-			condColl.Add(new Welririx.Core.Data.IDOperativeByCommonID(Welririx.Core.Converter.CastToString("ResourcesManager.Scheduling"), "VehicleSchedule.Asset"
-											, Welririx.Core.Data.ComparisonOperator.EqualsOperator, Welririx.Core.Converter.CastToInt(this.Asset.AssetKey)));
+			condColl.Add(new Welririx.Core.Data.IDOperativeByCommonID("ResourcesManager.Scheduling", "VehicleSchedule.Asset"
+											, Welririx.Core.Data.ComparisonOperator.EqualsOperator, this.Asset.AssetKey));
 
-			condColl.Add(new Welririx.Core.Data.IDOperativeByCommonID(Welririx.Core.Converter.CastToString("ResourcesManager.Scheduling"), "VehicleSchedule.ScheduledStartDateTime"
-											, Welririx.Core.Data.ComparisonOperator.LesserThanorEqualsOperator, Welririx.Core.Converter.CastToDateTime(dtAvailEndTime)));
+			condColl.Add(new Welririx.Core.Data.IDOperativeByCommonID("ResourcesManager.Scheduling", "VehicleSchedule.ScheduledStartDateTime"
+											, Welririx.Core.Data.ComparisonOperator.LesserThanorEqualsOperator, dtAvailEndTime));
 
-			condColl.Add(new Welririx.Core.Data.IDOperativeByCommonID(Welririx.Core.Converter.CastToString("ResourcesManager.Scheduling"), "VehicleSchedule.ScheduledCompletionDateTime"
-											, Welririx.Core.Data.ComparisonOperator.GreaterThanorEqualsOperator, Welririx.Core.Converter.CastToDateTime(dtAvailStartTime)));
+			condColl.Add(new Welririx.Core.Data.IDOperativeByCommonID("ResourcesManager.Scheduling", "VehicleSchedule.ScheduledCompletionDateTime"
+											, Welririx.Core.Data.ComparisonOperator.GreaterThanorEqualsOperator, dtAvailStartTime));
 
 			Welririx.Core.Data.DataSource oDataSource = new Welririx.Core.Data.DataSource();
 
