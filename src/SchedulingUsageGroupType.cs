@@ -72,9 +72,9 @@ namespace Welririx.ResourcesManager.Scheduling
 			Hashtable htConfTime = new Hashtable();
 			foreach (DictionaryEntry htSchedule in htResScheduled)
 			{
-				DateTime ConfflictStart = (DateTime)htSchedule.Key;
+				DateTime ConflictStart = (DateTime)htSchedule.Key;
 				DateTime ConflictEnd = (DateTime)htSchedule.Value;
-				if (ConfflictStart < ConflictEnd)
+				if (ConflictStart < ConflictEnd)
 				{
 					htConfTime.Clear();
 					htConfTime = (Hashtable)htFullTime.Clone();
@@ -83,7 +83,7 @@ namespace Welririx.ResourcesManager.Scheduling
 					{
 						DateTime FullStart = (DateTime)htFullHours.Key;
 						DateTime FullEnd = (DateTime)htFullHours.Value;
-						if (ConfflictStart > FullStart && ConflictEnd < FullEnd)
+						if (ConflictStart > FullStart && ConflictEnd < FullEnd)
 						{
 							htFullTime[htFullHours.Key] = htSchedule.Key;
 							if (htFullTime.Contains(htSchedule.Value))
@@ -91,11 +91,11 @@ namespace Welririx.ResourcesManager.Scheduling
 							htFullTime.Add(htSchedule.Value, htFullHours.Value);
 							break;
 						}
-						else if (ConfflictStart <= FullStart && ConflictEnd >= FullEnd)
+						else if (ConflictStart <= FullStart && ConflictEnd >= FullEnd)
 							htFullTime.Remove(htFullHours.Key);
-						else if (ConfflictStart > FullStart && ConfflictStart < FullEnd && ConflictEnd >= FullEnd)
-							htFullTime[htFullHours.Key] = ConfflictStart;
-						else if (ConfflictStart <= FullStart && ConflictEnd > FullStart && ConflictEnd < FullEnd)
+						else if (ConflictStart > FullStart && ConflictStart < FullEnd && ConflictEnd >= FullEnd)
+							htFullTime[htFullHours.Key] = ConflictStart;
+						else if (ConflictStart <= FullStart && ConflictEnd > FullStart && ConflictEnd < FullEnd)
 						{
 							htFullTime.Remove(htFullHours.Key);
 							if (!htFullTime.Contains(ConflictEnd))
@@ -277,11 +277,11 @@ namespace Welririx.ResourcesManager.Scheduling
 			htPartResult = (Hashtable)htPartTime.Clone();
 			foreach (DictionaryEntry htParthours in htPartResult)
 			{
-				DateTime ResSart = (DateTime)htParthours.Key;
-				if (!htPartTime.Contains(ResSart))
+				DateTime ResStart = (DateTime)htParthours.Key;
+				if (!htPartTime.Contains(ResStart))
 					continue;
-				DateTime ResEnd = (DateTime)htPartTime[ResSart];
-				if (ResSart < ResEnd)
+				DateTime ResEnd = (DateTime)htPartTime[ResStart];
+				if (ResStart < ResEnd)
 				{
 					htPartBackup = new Hashtable();
 					htPartBackup.Clear();
@@ -291,20 +291,20 @@ namespace Welririx.ResourcesManager.Scheduling
 					{
 						DateTime AvailStart = (DateTime)availHours.Key;
 						DateTime AvailEnd = (DateTime)availHours.Value;
-						if ((ResSart < AvailStart && ResEnd > AvailEnd) || ((ResSart >= AvailStart) && (ResSart <= AvailEnd)) || ((ResEnd >= AvailStart) && (ResEnd <= AvailEnd)))
+						if ((ResStart < AvailStart && ResEnd > AvailEnd) || ((ResStart >= AvailStart) && (ResStart <= AvailEnd)) || ((ResEnd >= AvailStart) && (ResEnd <= AvailEnd)))
 						{
 							DateTime NewStart = new DateTime();
 							DateTime NewEnd = new DateTime();
-							if (ResSart < AvailStart)
-								NewStart = ResSart;
+							if (ResStart < AvailStart)
+								NewStart = ResStart;
 							else NewStart = AvailStart;
 							if (ResEnd > AvailEnd)
 								NewEnd = ResEnd;
 							else NewEnd = AvailEnd;
-							htPartTime.Remove(ResSart);
+							htPartTime.Remove(ResStart);
 							htPartTime.Remove(AvailStart);
 							htPartTime.Add(NewStart, NewEnd);
-							ResSart = NewStart;
+							ResStart = NewStart;
 							ResEnd = NewEnd;
 						}
 					}
@@ -319,9 +319,9 @@ namespace Welririx.ResourcesManager.Scheduling
 			Hashtable htResResult = new Hashtable();
 			foreach (DictionaryEntry htSchedule in htResScheduled)
 			{
-				DateTime ConfflictStart = (DateTime)htSchedule.Key;
+				DateTime ConflictStart = (DateTime)htSchedule.Key;
 				DateTime ConflictEnd = (DateTime)htSchedule.Value;
-				if (ConfflictStart < ConflictEnd)
+				if (ConflictStart < ConflictEnd)
 				{
 					htResResult.Clear();
 					htResResult = (Hashtable)htResAvail.Clone();
@@ -330,7 +330,7 @@ namespace Welririx.ResourcesManager.Scheduling
 					{
 						DateTime AvailStart = (DateTime)AvailHours.Key;
 						DateTime AvailEnd = (DateTime)AvailHours.Value;
-						if (ConfflictStart > AvailStart && ConflictEnd < AvailEnd)
+						if (ConflictStart > AvailStart && ConflictEnd < AvailEnd)
 						{
 							htResAvail[AvailHours.Key] = htSchedule.Key;
 							if (htResAvail.Contains(htSchedule.Value))
@@ -338,7 +338,7 @@ namespace Welririx.ResourcesManager.Scheduling
 							htResAvail.Add(htSchedule.Value, AvailHours.Value);
 							break;
 						}
-						else if (ConfflictStart <= AvailStart && ConflictEnd < AvailEnd && ConflictEnd > AvailStart)
+						else if (ConflictStart <= AvailStart && ConflictEnd < AvailEnd && ConflictEnd > AvailStart)
 						{
 							DateTime OldAvailEnd = (DateTime)AvailHours.Value;
 							htResAvail.Remove(AvailHours.Key);
@@ -346,11 +346,11 @@ namespace Welririx.ResourcesManager.Scheduling
 								break;
 							htResAvail.Add(htSchedule.Value, OldAvailEnd);
 						}
-						else if (ConfflictStart > AvailStart && ConfflictStart < AvailEnd && ConflictEnd >= AvailEnd)
+						else if (ConflictStart > AvailStart && ConflictStart < AvailEnd && ConflictEnd >= AvailEnd)
 						{
 							htResAvail[AvailHours.Key] = htSchedule.Key;
 						}
-						else if (AvailStart >= ConfflictStart && AvailEnd <= ConflictEnd)
+						else if (AvailStart >= ConflictStart && AvailEnd <= ConflictEnd)
 							htResAvail.Remove(AvailHours.Key);
 					}
 				}
