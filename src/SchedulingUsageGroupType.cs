@@ -457,7 +457,7 @@ namespace Welririx.ResourcesManager.Scheduling
 				catch (Exception ex)
 				{
 					resResult += base.RollBackTransaction("A_1113_6633");
-					resResult += new Result(2031, ResultSeverity.Critical, ex);
+					resResult += new Result((long)ResultCode.ComponentAddComponentFailed, ResultSeverity.Critical, ex);
 				}
 			}
 			return resResult;
@@ -480,7 +480,7 @@ namespace Welririx.ResourcesManager.Scheduling
 				catch (Exception ex)
 				{
 					resResult += base.RollBackTransaction("U_1113_6633");
-					resResult += new Result(2032, ResultSeverity.Critical, ex);
+					resResult += new Result((long)ResultCode.ComponentUpdateComponentFailed, ResultSeverity.Critical, ex);
 				}
 			}
 			return resResult;
@@ -503,7 +503,7 @@ namespace Welririx.ResourcesManager.Scheduling
 				catch (Exception ex)
 				{
 					resResult += base.RollBackTransaction("D_1113_6633");
-					resResult += new Result(2033, ResultSeverity.Critical, ex);
+					resResult += new Result((long)ResultCode.ComponentDeleteComponentFailed, ResultSeverity.Critical, ex);
 				}
 			}
 			return resResult;

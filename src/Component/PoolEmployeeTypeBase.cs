@@ -827,7 +827,7 @@ namespace Welririx.ResourcesManager.Scheduling
                         }
                         else
                         {
-                            retVal = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)}));
+                            retVal = new Welririx.Core.Result((long)Welririx.Core.ResultCode.ComponentInvalidValue, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)}));
                         }
                         break;
                      
@@ -855,7 +855,7 @@ namespace Welririx.ResourcesManager.Scheduling
                         }
                         else
                         {
-                            retVal = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", System.Convert.ToString(value)}));
+                            retVal = new Welririx.Core.Result((long)Welririx.Core.ResultCode.ComponentInvalidValue, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", System.Convert.ToString(value)}));
                         }
                         break;
                      
@@ -883,7 +883,7 @@ namespace Welririx.ResourcesManager.Scheduling
                         }
                         else
                         {
-                            retVal = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)}));
+                            retVal = new Welririx.Core.Result((long)Welririx.Core.ResultCode.ComponentInvalidValue, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)}));
                         }
                         break;
                      
@@ -911,7 +911,7 @@ namespace Welririx.ResourcesManager.Scheduling
                         }
                         else
                         {
-                            retVal = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", System.Convert.ToString(value)}));
+                            retVal = new Welririx.Core.Result((long)Welririx.Core.ResultCode.ComponentInvalidValue, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", System.Convert.ToString(value)}));
                         }
                         break;
                      
@@ -939,7 +939,7 @@ namespace Welririx.ResourcesManager.Scheduling
                         }
                         else
                         {
-                            retVal = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", System.Convert.ToString(value)}));
+                            retVal = new Welririx.Core.Result((long)Welririx.Core.ResultCode.ComponentInvalidValue, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", System.Convert.ToString(value)}));
                         }
                         break;
                      
@@ -967,7 +967,7 @@ namespace Welririx.ResourcesManager.Scheduling
                         }
                         else
                         {
-                            retVal = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)}));
+                            retVal = new Welririx.Core.Result((long)Welririx.Core.ResultCode.ComponentInvalidValue, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)}));
                         }
                         break;
                      
@@ -995,7 +995,7 @@ namespace Welririx.ResourcesManager.Scheduling
                         }
                         else
                         {
-                            retVal = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", System.Convert.ToString(value)}));
+                            retVal = new Welririx.Core.Result((long)Welririx.Core.ResultCode.ComponentInvalidValue, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", System.Convert.ToString(value)}));
                         }
                         break;
                      
@@ -1028,7 +1028,7 @@ namespace Welririx.ResourcesManager.Scheduling
                         }
                         else
                         {
-                            retVal = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)}));
+                            retVal = new Welririx.Core.Result((long)Welririx.Core.ResultCode.ComponentInvalidValue, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)}));
                         }
                         break;
                      
@@ -1056,7 +1056,7 @@ namespace Welririx.ResourcesManager.Scheduling
                         }
                         else
                         {
-                            retVal = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)}));
+                            retVal = new Welririx.Core.Result((long)Welririx.Core.ResultCode.ComponentInvalidValue, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)}));
                         }
                         break;
                      
@@ -1086,7 +1086,7 @@ namespace Welririx.ResourcesManager.Scheduling
                         }
                         else
                         {
-                            retVal = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", System.Convert.ToString(value)}));
+                            retVal = new Welririx.Core.Result((long)Welririx.Core.ResultCode.ComponentInvalidValue, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", System.Convert.ToString(value)}));
                         }
                         break;
                      
@@ -1118,7 +1118,7 @@ namespace Welririx.ResourcesManager.Scheduling
                         }
                         else
                         {
-                            retVal = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)}));
+                            retVal = new Welririx.Core.Result((long)Welririx.Core.ResultCode.ComponentInvalidValue, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)}));
                         }
                         break;
                      

@@ -222,7 +222,7 @@ namespace Welririx.ResourcesManager.Scheduling
 							}
 							else
 							{
-								TheResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+								TheResult = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 								break;
 							}
 						}
@@ -253,7 +253,7 @@ namespace Welririx.ResourcesManager.Scheduling
 							}
 							else
 							{
-								TheResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+								TheResult = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 								break;
 							}
 						}

@@ -668,7 +668,7 @@ namespace Welririx.ResourcesManager.Scheduling
 
 		private Welririx.Core.Result InvalidValueResult(string name, string typeName, object value)
 		{
-			return new Welririx.Core.Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
+			return new Welririx.Core.Result((long)Welririx.Core.ResultCode.ComponentInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
 			{
 				name,
 				typeName,

@@ -1204,7 +1204,7 @@ namespace Welririx.ResourcesManager.Scheduling
                             m_FleetEquipmentScheduleBaseData.SetNotNull("ADDBY");
                     }
                     else
-                        oRes = new Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        oRes = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 
                     break;
                 }
@@ -1228,7 +1228,7 @@ namespace Welririx.ResourcesManager.Scheduling
                             m_FleetEquipmentScheduleBaseData.SetNotNull("ADDDTTM");
                     }
                     else
-                        oRes = new Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        oRes = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 
                     break;
                 }
@@ -1252,7 +1252,7 @@ namespace Welririx.ResourcesManager.Scheduling
                             m_FleetEquipmentScheduleBaseData.SetNotNull("COMPKEY");
                     }
                     else
-                        oRes = new Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        oRes = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 
                     break;
                 }
@@ -1276,7 +1276,7 @@ namespace Welririx.ResourcesManager.Scheduling
                             m_FleetEquipmentScheduleBaseData.SetNotNull("COMPTYPE");
                     }
                     else
-                        oRes = new Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        oRes = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 
                     break;
                 }
@@ -1300,7 +1300,7 @@ namespace Welririx.ResourcesManager.Scheduling
                             m_FleetEquipmentScheduleBaseData.SetNotNull("GRPPROJKEY");
                     }
                     else
-                        oRes = new Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        oRes = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 
                     break;
                 }
@@ -1324,7 +1324,7 @@ namespace Welririx.ResourcesManager.Scheduling
                             m_FleetEquipmentScheduleBaseData.SetNotNull("HISTKEY");
                     }
                     else
-                        oRes = new Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        oRes = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 
                     break;
                 }
@@ -1348,7 +1348,7 @@ namespace Welririx.ResourcesManager.Scheduling
                             m_FleetEquipmentScheduleBaseData.SetNotNull("INSPKEY");
                     }
                     else
-                        oRes = new Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        oRes = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 
                     break;
                 }
@@ -1372,7 +1372,7 @@ namespace Welririx.ResourcesManager.Scheduling
                             m_FleetEquipmentScheduleBaseData.SetNotNull("ISCOSTED");
                     }
                     else
-                        oRes = new Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        oRes = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 
                     break;
                 }
@@ -1396,7 +1396,7 @@ namespace Welririx.ResourcesManager.Scheduling
                             m_FleetEquipmentScheduleBaseData.SetNotNull("MODBY");
                     }
                     else
-                        oRes = new Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        oRes = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 
                     break;
                 }
@@ -1420,7 +1420,7 @@ namespace Welririx.ResourcesManager.Scheduling
                             m_FleetEquipmentScheduleBaseData.SetNotNull("MODDTTM");
                     }
                     else
-                        oRes = new Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        oRes = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 
                     break;
                 }
@@ -1444,7 +1444,7 @@ namespace Welririx.ResourcesManager.Scheduling
                             m_FleetEquipmentScheduleBaseData.SetNotNull("SCDCMPDTTM");
                     }
                     else
-                        oRes = new Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        oRes = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 
                     break;
                 }
@@ -1468,7 +1468,7 @@ namespace Welririx.ResourcesManager.Scheduling
                             m_FleetEquipmentScheduleBaseData.SetNotNull("SCDSTRDTTM");
                     }
                     else
-                        oRes = new Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        oRes = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 
                     break;
                 }
@@ -1492,7 +1492,7 @@ namespace Welririx.ResourcesManager.Scheduling
                             m_FleetEquipmentScheduleBaseData.SetNotNull("SCHEDKEY");
                     }
                     else
-                        oRes = new Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        oRes = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 
                     break;
                 }
@@ -1516,7 +1516,7 @@ namespace Welririx.ResourcesManager.Scheduling
                             m_FleetEquipmentScheduleBaseData.SetNotNull("SERVNO");
                     }
                     else
-                        oRes = new Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        oRes = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 
                     break;
                 }
@@ -1542,7 +1542,7 @@ namespace Welririx.ResourcesManager.Scheduling
                             m_FleetEquipmentScheduleBaseData.SetNotNull("SOURCE");
                     }
                     else
-                        oRes = new Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        oRes = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 
                     break;
                 }
@@ -1566,7 +1566,7 @@ namespace Welririx.ResourcesManager.Scheduling
                             m_FleetEquipmentScheduleBaseData.SetNotNull("WORKDESC");
                     }
                     else
-                        oRes = new Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        oRes = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 
                     break;
                 }

@@ -410,7 +410,7 @@ namespace Welririx.ResourcesManager.Scheduling
                 _fleetEquipmentScheduleBaseData.SetNotNull("COMPKEY");
             }
             else
-              lastResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+              lastResult = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
             break;    
           case "COMPTYPE":    
             if(CanAutoLoad(name))LoadByKey();
@@ -428,7 +428,7 @@ namespace Welririx.ResourcesManager.Scheduling
                 _fleetEquipmentScheduleBaseData.SetNotNull("COMPTYPE");
             }
             else
-              lastResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+              lastResult = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
             break;    
           case "GRPPROJKEY":    
             if(CanAutoLoad(name))LoadByKey();
@@ -446,7 +446,7 @@ namespace Welririx.ResourcesManager.Scheduling
                 _fleetEquipmentScheduleBaseData.SetNotNull("GRPPROJKEY");
             }
             else
-              lastResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+              lastResult = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
             break;    
           case "SCHEDKEY":    
             if (value is Int32)
@@ -466,7 +466,7 @@ namespace Welririx.ResourcesManager.Scheduling
                 _fleetEquipmentScheduleBaseData.SetNotNull("SCHEDKEY");
             }
             else
-              lastResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+              lastResult = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
             break;    
           case "SERVNO":    
             if(CanAutoLoad(name))LoadByKey();
@@ -484,7 +484,7 @@ namespace Welririx.ResourcesManager.Scheduling
                 _fleetEquipmentScheduleBaseData.SetNotNull("SERVNO");
             }
             else
-              lastResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+              lastResult = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
             break;    
           case "HISTKEY":    
             if(CanAutoLoad(name))LoadByKey();
@@ -502,7 +502,7 @@ namespace Welririx.ResourcesManager.Scheduling
                 _fleetEquipmentScheduleBaseData.SetNotNull("HISTKEY");
             }
             else
-              lastResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+              lastResult = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
             break;    
           default:    
             lastResult = base.SetDataValue(name, value);    

@@ -244,7 +244,7 @@ namespace Welririx.ResourcesManager.Scheduling
         catch (Exception ex)
         {
           result += this.RollBackTransaction("A_1113_6661");
-          result += new Result(2031L, ResultSeverity.Error, ex);
+          result += new Result((long)ResultCode.ComponentAddComponentFailed, ResultSeverity.Error, ex);
         }
       }
 
@@ -279,7 +279,7 @@ namespace Welririx.ResourcesManager.Scheduling
         catch (Exception ex)
         {
           result += this.RollBackTransaction("U_1113_6661");
-          result += new Result(2032L, ResultSeverity.Error, ex);
+          result += new Result((long)ResultCode.ComponentUpdateComponentFailed, ResultSeverity.Error, ex);
         }
       }
 
@@ -314,7 +314,7 @@ namespace Welririx.ResourcesManager.Scheduling
         catch (Exception ex)
         {
           result += this.RollBackTransaction("D_1113_6661");
-          result += new Result(2033L, ResultSeverity.Error, ex);
+          result += new Result((long)ResultCode.ComponentDeleteComponentFailed, ResultSeverity.Error, ex);
         }
       }
 
@@ -601,7 +601,7 @@ namespace Welririx.ResourcesManager.Scheduling
             _poolEmployeeBaseData.SetNotNull("EMPID");
               break;
           }
-            result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", System.Convert.ToString(value) }));
+            result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", System.Convert.ToString(value) }));
 	        break;
         case "POOLEMPKEY":
           if (value is Int32)
@@ -624,7 +624,7 @@ namespace Welririx.ResourcesManager.Scheduling
             _poolEmployeeBaseData.SetNotNull("POOLEMPKEY");
             break;
           }
-            result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", System.Convert.ToString(value) }));
+            result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", System.Convert.ToString(value) }));
 	        break;
         case "POOLKEY":
           if (CanAutoLoad(name))
@@ -654,7 +654,7 @@ namespace Welririx.ResourcesManager.Scheduling
             _poolEmployeeBaseData.SetNotNull("POOLKEY");
               break;
           }
-            result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", System.Convert.ToString(value) }));
+            result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", System.Convert.ToString(value) }));
 	        break;
         default:
           // Set the value of UDF or base value

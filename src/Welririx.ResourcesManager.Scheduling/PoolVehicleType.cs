@@ -40,7 +40,7 @@ namespace Welririx.ResourcesManager.Scheduling
 				catch (Exception ex)
 				{
 					result += base.RollBackTransaction("A_1113_6657");
-					result += new Result(2031L, ResultSeverity.Error, ex);
+					result += new Result((long)ResultCode.ComponentAddComponentFailed, ResultSeverity.Error, ex);
 				}
 			}
 			return result;
@@ -67,7 +67,7 @@ namespace Welririx.ResourcesManager.Scheduling
 				catch (Exception ex)
 				{
 					result += base.RollBackTransaction("U_1113_6657");
-					result += new Result(2032L, ResultSeverity.Error, ex);
+					result += new Result((long)ResultCode.ComponentUpdateComponentFailed, ResultSeverity.Error, ex);
 				}
 			}
 			return result;
@@ -94,7 +94,7 @@ namespace Welririx.ResourcesManager.Scheduling
 				catch (Exception ex)
 				{
 					result += base.RollBackTransaction("D_1113_6657");
-					result += new Result(2033L, ResultSeverity.Error, ex);
+					result += new Result((long)ResultCode.ComponentDeleteComponentFailed, ResultSeverity.Error, ex);
 				}
 			}
 			return result;

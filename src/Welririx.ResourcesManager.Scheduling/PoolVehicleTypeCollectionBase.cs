@@ -199,7 +199,7 @@ namespace Welririx.ResourcesManager.Scheduling
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
+						result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
 						{
 							name,
 							"System.String",
@@ -230,7 +230,7 @@ namespace Welririx.ResourcesManager.Scheduling
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
+						result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
 						{
 							name,
 							"System.Int32",

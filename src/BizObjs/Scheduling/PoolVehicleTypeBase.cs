@@ -613,7 +613,7 @@ namespace Welririx.ResourcesManager.Scheduling {
                         }
                     }
                     else {
-                        oReturnResult = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        oReturnResult = new Welririx.Core.Result((long)Welririx.Core.ResultCode.ComponentInvalidValue, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.String",
                                         System.Convert.ToString(value)}));
@@ -637,7 +637,7 @@ namespace Welririx.ResourcesManager.Scheduling {
                         }
                     }
                     else {
-                        oReturnResult = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        oReturnResult = new Welririx.Core.Result((long)Welririx.Core.ResultCode.ComponentInvalidValue, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.DateTime",
                                         System.Convert.ToString(value)}));
@@ -661,7 +661,7 @@ namespace Welririx.ResourcesManager.Scheduling {
                         }
                     }
                     else {
-                        oReturnResult = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        oReturnResult = new Welririx.Core.Result((long)Welririx.Core.ResultCode.ComponentInvalidValue, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.String",
                                         System.Convert.ToString(value)}));
@@ -685,7 +685,7 @@ namespace Welririx.ResourcesManager.Scheduling {
                         }
                     }
                     else {
-                        oReturnResult = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        oReturnResult = new Welririx.Core.Result((long)Welririx.Core.ResultCode.ComponentInvalidValue, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.DateTime",
                                         System.Convert.ToString(value)}));
@@ -709,7 +709,7 @@ namespace Welririx.ResourcesManager.Scheduling {
                         }
                     }
                     else {
-                        oReturnResult = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        oReturnResult = new Welririx.Core.Result((long)Welririx.Core.ResultCode.ComponentInvalidValue, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.DateTime",
                                         System.Convert.ToString(value)}));
@@ -733,7 +733,7 @@ namespace Welririx.ResourcesManager.Scheduling {
                         }
                     }
                     else {
-                        oReturnResult = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        oReturnResult = new Welririx.Core.Result((long)Welririx.Core.ResultCode.ComponentInvalidValue, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.String",
                                         System.Convert.ToString(value)}));
@@ -757,7 +757,7 @@ namespace Welririx.ResourcesManager.Scheduling {
                         }
                     }
                     else {
-                        oReturnResult = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        oReturnResult = new Welririx.Core.Result((long)Welririx.Core.ResultCode.ComponentInvalidValue, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.DateTime",
                                         System.Convert.ToString(value)}));
@@ -785,7 +785,7 @@ namespace Welririx.ResourcesManager.Scheduling {
                         }
                     }
                     else {
-                        oReturnResult = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        oReturnResult = new Welririx.Core.Result((long)Welririx.Core.ResultCode.ComponentInvalidValue, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.String",
                                         System.Convert.ToString(value)}));
@@ -809,7 +809,7 @@ namespace Welririx.ResourcesManager.Scheduling {
                         }
                     }
                     else {
-                        oReturnResult = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        oReturnResult = new Welririx.Core.Result((long)Welririx.Core.ResultCode.ComponentInvalidValue, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.String",
                                         System.Convert.ToString(value)}));
@@ -833,7 +833,7 @@ namespace Welririx.ResourcesManager.Scheduling {
                         }
                     }
                     else {
-                        oReturnResult = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        oReturnResult = new Welririx.Core.Result((long)Welririx.Core.ResultCode.ComponentInvalidValue, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.Int32",
                                         System.Convert.ToString(value)}));
@@ -860,7 +860,7 @@ namespace Welririx.ResourcesManager.Scheduling {
                         }
                     }
                     else {
-                        oReturnResult = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        oReturnResult = new Welririx.Core.Result((long)Welririx.Core.ResultCode.ComponentInvalidValue, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.String",
                                         System.Convert.ToString(value)}));

@@ -908,7 +908,7 @@ namespace Welririx.ResourcesManager.Scheduling
 						_usageGroupTypeBaseData.SetNotNull("ADDBY");
 					}
 					else
-						oRes = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue" ,name, "System.String",Convert.ToString(value)));
+						oRes = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue" ,name, "System.String",Convert.ToString(value)));
 					break;
 				case "ADDDTTM" : 
                     if (CanAutoLoad(name))
@@ -931,7 +931,7 @@ namespace Welririx.ResourcesManager.Scheduling
 						_usageGroupTypeBaseData.SetNotNull("ADDDTTM");
 					}
 					else
-						oRes = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue" ,name, "System.DateTime",Convert.ToString(value)));
+						oRes = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue" ,name, "System.DateTime",Convert.ToString(value)));
 					break;
 				case "DESCRIPTION" : 
                     if (CanAutoLoad(name))
@@ -954,7 +954,7 @@ namespace Welririx.ResourcesManager.Scheduling
 						_usageGroupTypeBaseData.SetNotNull("DESCRIPTION");
 					}
 					else
-						oRes = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue" ,name, "System.String",Convert.ToString(value)));
+						oRes = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue" ,name, "System.String",Convert.ToString(value)));
 					break;
 				case "EFFDATE" : 
                     if (CanAutoLoad(name))
@@ -977,7 +977,7 @@ namespace Welririx.ResourcesManager.Scheduling
 						_usageGroupTypeBaseData.SetNotNull("EFFDATE");
 					}
 					else
-						oRes = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue" ,name, "System.DateTime",Convert.ToString(value)));
+						oRes = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue" ,name, "System.DateTime",Convert.ToString(value)));
 					break;
 				case "EXPDATE" : 
                     if (CanAutoLoad(name))
@@ -1000,7 +1000,7 @@ namespace Welririx.ResourcesManager.Scheduling
 						_usageGroupTypeBaseData.SetNotNull("EXPDATE");
 					}
 					else
-						oRes = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue" ,name, "System.DateTime",Convert.ToString(value)));
+						oRes = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue" ,name, "System.DateTime",Convert.ToString(value)));
 					break;
 				case "GROUPID" : 
                     if (CanAutoLoad(name))
@@ -1028,7 +1028,7 @@ namespace Welririx.ResourcesManager.Scheduling
 						_usageGroupTypeBaseData.SetNotNull("GROUPID");
 					}
 					else
-						oRes = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue" ,name, "System.String",Convert.ToString(value)));
+						oRes = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue" ,name, "System.String",Convert.ToString(value)));
 					break;
 				case "GROUPTYPE" : 
                     if (CanAutoLoad(name))
@@ -1051,7 +1051,7 @@ namespace Welririx.ResourcesManager.Scheduling
 						_usageGroupTypeBaseData.SetNotNull("GROUPTYPE");
 					}
 					else
-						oRes = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue" ,name, "System.String",Convert.ToString(value)));
+						oRes = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue" ,name, "System.String",Convert.ToString(value)));
 					break;
 				case "MODBY" : 
                     if (CanAutoLoad(name))
@@ -1074,7 +1074,7 @@ namespace Welririx.ResourcesManager.Scheduling
 						_usageGroupTypeBaseData.SetNotNull("MODBY");
 					}
 					else
-						oRes = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue" ,name, "System.String",Convert.ToString(value)));
+						oRes = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue" ,name, "System.String",Convert.ToString(value)));
 					break;
 				case "MODDTTM" : 
                     if (CanAutoLoad(name))
@@ -1097,7 +1097,7 @@ namespace Welririx.ResourcesManager.Scheduling
 						_usageGroupTypeBaseData.SetNotNull("MODDTTM");
 					}
 					else
-						oRes = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue" ,name, "System.DateTime",Convert.ToString(value)));
+						oRes = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue" ,name, "System.DateTime",Convert.ToString(value)));
 					break;
 				case "USGGROUPKEY" :
 					if(value is int) 
@@ -1119,7 +1119,7 @@ namespace Welririx.ResourcesManager.Scheduling
 						this._usageGroupTypeBaseData.SetNotNull("USGGROUPKEY");
 					}
 					else
-						oRes = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue" ,name, "System.Int32" ,Convert.ToString(value)));
+						oRes = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue" ,name, "System.Int32" ,Convert.ToString(value)));
 					break;
 				default : 
 					oRes = base.SetDataValue(name,value);

@@ -143,7 +143,7 @@ namespace Welririx.ResourcesManager.Scheduling
 						catch (Exception e)
 						{
 							result = result + RollBackTransaction(@"A_1113_6735");
-							result = result + new Result(2031L, ResultSeverity.Error, e); ;
+							result = result + new Result((long)Welririx.Core.ResultCode.ComponentAddComponentFailed, ResultSeverity.Error, e); ;
 						}
 					}
 				}
@@ -178,7 +178,7 @@ namespace Welririx.ResourcesManager.Scheduling
 				  catch(Exception e)
 				  {
 					result = result + RollBackTransaction(@"U_1113_6735");
-					result = result + new Result(2032L, ResultSeverity.Error, e);
+					result = result + new Result((long)Welririx.Core.ResultCode.ComponentUpdateComponentFailed, ResultSeverity.Error, e);
 				  }
 			  }
 			  
@@ -211,7 +211,7 @@ namespace Welririx.ResourcesManager.Scheduling
 				catch(Exception e)
 				{
 					result = result + RollBackTransaction(@"D_1113_6735");
-					result = result + new Result(2033L, ResultSeverity.Error, e);
+					result = result + new Result((long)Welririx.Core.ResultCode.ComponentDeleteComponentFailed, ResultSeverity.Error, e);
 				}
 			  }
 			  

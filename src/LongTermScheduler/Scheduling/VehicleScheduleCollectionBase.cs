@@ -486,7 +486,7 @@ namespace Welririx.ResourcesManager.Scheduling
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Error, 
+						result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, 
 							LoadLocalString(@"Component_ErrorInvalidValue", new string[] { name, @"System.Int32", Convert.ToString(value) }));
 					}
 					break ;
@@ -516,7 +516,7 @@ namespace Welririx.ResourcesManager.Scheduling
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Error, 
+						result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, 
 							LoadLocalString(@"Component_ErrorInvalidValue", new string[] { name, @"System.Int32", Convert.ToString(value) }));
 					}
 					break ;
@@ -546,7 +546,7 @@ namespace Welririx.ResourcesManager.Scheduling
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Error, 
+						result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, 
 							LoadLocalString(@"Component_ErrorInvalidValue", new string[] { name, @"System.Int32", Convert.ToString(value) }));
 					}
 					break ;
@@ -576,7 +576,7 @@ namespace Welririx.ResourcesManager.Scheduling
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Error, 
+						result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, 
 							LoadLocalString(@"Component_ErrorInvalidValue", new string[] { name, @"System.Int32", Convert.ToString(value) }));
 					}
 					break ;
@@ -605,7 +605,7 @@ namespace Welririx.ResourcesManager.Scheduling
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Error, 
+						result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, 
 							LoadLocalString(@"Component_ErrorInvalidValue", new string[] { name, @"System.Int32", Convert.ToString(value) }));
 					}
 					break ;
@@ -635,7 +635,7 @@ namespace Welririx.ResourcesManager.Scheduling
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Error, 
+						result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, 
 							LoadLocalString(@"Component_ErrorInvalidValue", new string[] { name, @"System.Int32", Convert.ToString(value) }));
 					}
 					break ;

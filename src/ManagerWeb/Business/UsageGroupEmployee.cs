@@ -121,7 +121,7 @@ namespace Welririx.ResourcesManager.Scheduling
 				catch (Exception ex)
 				{
 					result += RollBackTransaction("A_1113_6635");
-					result += new Result(2031, ResultSeverity.Error, ex);
+					result += new Result((long)ResultCode.ComponentAddComponentFailed, ResultSeverity.Error, ex);
 				}
 			}
 			return result;
@@ -149,7 +149,7 @@ namespace Welririx.ResourcesManager.Scheduling
 				catch (Exception ex)
 				{
 					result += RollBackTransaction("U_1113_6635");
-					result += new Result(2032, ResultSeverity.Error, ex);
+					result += new Result((long)ResultCode.ComponentUpdateComponentFailed, ResultSeverity.Error, ex);
 				}
 			}
 			return result;
@@ -177,7 +177,7 @@ namespace Welririx.ResourcesManager.Scheduling
 				catch (Exception ex)
 				{
 					result += RollBackTransaction("D_1113_6635");
-					result += new Result(2033, ResultSeverity.Error, ex);
+					result += new Result((long)ResultCode.ComponentDeleteComponentFailed, ResultSeverity.Error, ex);
 				}
 			}
 			return result;

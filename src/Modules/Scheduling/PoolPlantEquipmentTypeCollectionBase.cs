@@ -279,7 +279,7 @@ namespace Welririx.ResourcesManager.Scheduling
 					}
 					else
 					{
-						_oResult = new Result(28011, ResultSeverity.Error,
+						_oResult = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error,
 							LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 
@@ -308,7 +308,7 @@ namespace Welririx.ResourcesManager.Scheduling
 					}
 					else
 					{
-						_oResult = new Result(28011, ResultSeverity.Error,
+						_oResult = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error,
 							LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 

@@ -182,7 +182,7 @@ namespace Welririx.ResourcesManager.Scheduling
 						catch (Exception exception)
 						{
 							results += RollBackTransaction("A_1113_2358");
-							results += new Result(2031L, ResultSeverity.SevereError, exception);
+							results += new Result((long)ResultCode.ComponentAddComponentFailed, ResultSeverity.SevereError, exception);
 						}
 						#endregion Catch exceptions
 					}
@@ -327,7 +327,7 @@ namespace Welririx.ResourcesManager.Scheduling
 					        catch (Exception exception)
 					        {
 						        results += RollBackTransaction("U_1113_2358");
-						        results += new Result(2032L, ResultSeverity.SevereError, exception);
+						        results += new Result((long)ResultCode.ComponentUpdateComponentFailed, ResultSeverity.SevereError, exception);
 					        }
 					        #endregion Catch exceptions
 				        }
@@ -374,7 +374,7 @@ namespace Welririx.ResourcesManager.Scheduling
 				catch (Exception exception)
 				{
 					results += RollBackTransaction("D_1113_2358");
-					results += new Result(2033L, ResultSeverity.SevereError, exception);
+					results += new Result((long)ResultCode.ComponentDeleteComponentFailed, ResultSeverity.SevereError, exception);
 				}
 				#endregion Catch exceptions
 			}

@@ -959,7 +959,7 @@ namespace Welririx.ResourcesManager.Scheduling
 
 					}
 					else
-						result = new Result(28011,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.String", Convert.ToString(value)})); 
+						result = new Result((long)ResultCode.ComponentInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.String", Convert.ToString(value)})); 
 
 
 					break;
@@ -990,7 +990,7 @@ namespace Welririx.ResourcesManager.Scheduling
 
 					}
 					else
-						result = new Result(28011,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.DateTime", Convert.ToString(value)})); 
+						result = new Result((long)ResultCode.ComponentInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.DateTime", Convert.ToString(value)})); 
 
 
 					break;
@@ -1021,7 +1021,7 @@ namespace Welririx.ResourcesManager.Scheduling
 
 					}
 					else
-						result = new Result(28011,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.Int32", Convert.ToString(value)})); 
+						result = new Result((long)ResultCode.ComponentInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.Int32", Convert.ToString(value)})); 
 
 
 					break;
@@ -1061,7 +1061,7 @@ namespace Welririx.ResourcesManager.Scheduling
 
 					}
 					else
-						result = new Result(28011,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.String", Convert.ToString(value)})); 
+						result = new Result((long)ResultCode.ComponentInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.String", Convert.ToString(value)})); 
 
 
 					break;
@@ -1092,7 +1092,7 @@ namespace Welririx.ResourcesManager.Scheduling
 
 					}
 					else
-						result = new Result(28011,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.String", Convert.ToString(value)})); 
+						result = new Result((long)ResultCode.ComponentInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.String", Convert.ToString(value)})); 
 
 
 					break;
@@ -1123,7 +1123,7 @@ namespace Welririx.ResourcesManager.Scheduling
 
 					}
 					else
-						result = new Result(28011,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.DateTime", Convert.ToString(value)})); 
+						result = new Result((long)ResultCode.ComponentInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.DateTime", Convert.ToString(value)})); 
 
 
 					break;
@@ -1152,7 +1152,7 @@ namespace Welririx.ResourcesManager.Scheduling
 
 					}
 					else
-						result = new Result(28011,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.Int32", Convert.ToString(value)})); 
+						result = new Result((long)ResultCode.ComponentInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.Int32", Convert.ToString(value)})); 
 
 
 					break;
@@ -1192,7 +1192,7 @@ namespace Welririx.ResourcesManager.Scheduling
 
 					}
 					else
-						result = new Result(28011,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.Int32", Convert.ToString(value)})); 
+						result = new Result((long)ResultCode.ComponentInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.Int32", Convert.ToString(value)})); 
 
 
 					break;

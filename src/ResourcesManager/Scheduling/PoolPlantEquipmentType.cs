@@ -62,7 +62,7 @@ namespace Welririx.ResourcesManager.Scheduling
 				{
 					m_oResult = m_oResult + RollBackTransaction("A_1113_6655");
 					System.Diagnostics.Debug.WriteLine(LoadLocalString("Transaction_Adding_1Obj_RollBack", Caption));
-					m_oResult = m_oResult + new Result(2031, ResultSeverity.Error, ex);
+					m_oResult = m_oResult + new Result((long)ResultCode.ComponentAddComponentFailed, ResultSeverity.Error, ex);
 				}
 			}
 
@@ -102,7 +102,7 @@ namespace Welririx.ResourcesManager.Scheduling
 				{
                     m_oResult = m_oResult + RollBackTransaction("U_1113_6655");
 					System.Diagnostics.Debug.WriteLine(LoadLocalString("Transaction_Updating_1Obj_RollBack", Caption));
-					m_oResult = m_oResult + new Result(2032, ResultSeverity.Error, ex);
+					m_oResult = m_oResult + new Result((long)ResultCode.ComponentUpdateComponentFailed, ResultSeverity.Error, ex);
 				}
 
 			}
@@ -141,7 +141,7 @@ namespace Welririx.ResourcesManager.Scheduling
 				{
                     m_oResult = m_oResult + RollBackTransaction("D_1113_6655");
 					System.Diagnostics.Debug.WriteLine(LoadLocalString("Transaction_Deleting_1Obj_RollBack", Caption));
-					m_oResult = m_oResult + new Result(2033, ResultSeverity.Error, ex);
+					m_oResult = m_oResult + new Result((long)ResultCode.ComponentDeleteComponentFailed, ResultSeverity.Error, ex);
 				}
 
 			}

@@ -613,7 +613,7 @@ namespace Welririx.ResourcesManager.Scheduling
 			            }
 			            else
 			            {
-                            result = new Result(28011, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", System.Convert.ToString(value) }));
+                            result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", System.Convert.ToString(value) }));
 			            }
                         break;
 
@@ -641,7 +641,7 @@ namespace Welririx.ResourcesManager.Scheduling
 			            }
 			            else
 			            {
-                            result = new Result(28011, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", System.Convert.ToString(value) }));
+                            result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", System.Convert.ToString(value) }));
 			            }
                         break;
 
@@ -674,7 +674,7 @@ namespace Welririx.ResourcesManager.Scheduling
 			            }
 			            else
 			            {
-                            result = new Result(28011, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", System.Convert.ToString(value) }));
+                            result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", System.Convert.ToString(value) }));
 			            }
                         break;
 
@@ -707,7 +707,7 @@ namespace Welririx.ResourcesManager.Scheduling
 			            }
 			            else
 			            {
-                            result = new Result(28011, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", System.Convert.ToString(value) }));
+                            result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", System.Convert.ToString(value) }));
 			            }
                         break;
 
@@ -735,7 +735,7 @@ namespace Welririx.ResourcesManager.Scheduling
 			            }
 			            else
 			            {
-                            result = new Result(28011, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", System.Convert.ToString(value) }));
+                            result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", System.Convert.ToString(value) }));
 			            }
                         break;
 
@@ -763,7 +763,7 @@ namespace Welririx.ResourcesManager.Scheduling
 			            }
 			            else
 			            {
-                            result = new Result(28011, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", System.Convert.ToString(value) }));
+                            result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", System.Convert.ToString(value) }));
 			            }
                         break;
 
@@ -791,7 +791,7 @@ namespace Welririx.ResourcesManager.Scheduling
 			            }
 			            else
 			            {
-                            result = new Result(28011, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", System.Convert.ToString(value) }));
+                            result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", System.Convert.ToString(value) }));
 			            }
                         break;
 

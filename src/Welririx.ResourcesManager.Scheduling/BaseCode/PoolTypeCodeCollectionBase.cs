@@ -158,7 +158,7 @@ namespace Welririx.ResourcesManager.Scheduling
                     }
                     else
                     {
-                        result = new Result(28011,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.String", Convert.ToString(value)}));
+                        result = new Result((long)ResultCode.ComponentInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 default:

@@ -193,7 +193,7 @@ namespace Welririx.ResourcesManager.Scheduling
                 catch (Exception exc)
                 {
                     oResult += RollBackTransaction("A_1113_6665");
-                    oResult += new Welririx.Core.Result(2031L, Welririx.Core.ResultSeverity.Error, exc);
+                    oResult += new Welririx.Core.Result((long)Welririx.Core.ResultCode.ComponentAddComponentFailed, Welririx.Core.ResultSeverity.Error, exc);
                 }
             }
 
@@ -227,7 +227,7 @@ namespace Welririx.ResourcesManager.Scheduling
                 catch (Exception exc)
                 {
                     oResult += RollBackTransaction("U_1113_6665");
-                    oResult += new Welririx.Core.Result(2032L, Welririx.Core.ResultSeverity.Error, exc);
+                    oResult += new Welririx.Core.Result((long)Welririx.Core.ResultCode.ComponentUpdateComponentFailed, Welririx.Core.ResultSeverity.Error, exc);
                 }
             }
 
@@ -261,7 +261,7 @@ namespace Welririx.ResourcesManager.Scheduling
                 catch (Exception exc)
                 {
                     oResult += RollBackTransaction("D_1113_6665");
-                    oResult += new Welririx.Core.Result(2033L, Welririx.Core.ResultSeverity.Error, exc);
+                    oResult += new Welririx.Core.Result((long)Welririx.Core.ResultCode.ComponentDeleteComponentFailed, Welririx.Core.ResultSeverity.Error, exc);
                 }
             }
 

@@ -356,7 +356,7 @@ namespace Welririx.ResourcesManager.Scheduling
 			}
 			else
 			{
-				result = new Result(28011L, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{ name, "System.Int32",System.Convert.ToString(value)}));
+				result = new Result((long)ResultCode.ComponentInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{ name, "System.Int32",System.Convert.ToString(value)}));
 			}
 			break;
 			case "POOLEQKEY":
@@ -390,7 +390,7 @@ namespace Welririx.ResourcesManager.Scheduling
 			}
 			else
 			{
-				result = new Result(28011L, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{ name, "System.Int32",System.Convert.ToString(value)}));
+				result = new Result((long)ResultCode.ComponentInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{ name, "System.Int32",System.Convert.ToString(value)}));
 			}
 			break;
 			case "POOLKEY":
@@ -428,7 +428,7 @@ namespace Welririx.ResourcesManager.Scheduling
 			}
 			else
 			{
-				result = new Result(28011L, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{ name, "System.Int32",System.Convert.ToString(value)}));
+				result = new Result((long)ResultCode.ComponentInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{ name, "System.Int32",System.Convert.ToString(value)}));
 			}
 			break;
 

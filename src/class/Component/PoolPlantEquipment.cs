@@ -677,7 +677,7 @@ namespace Welririx.ResourcesManager.Scheduling
                         }
                         else
                         {
-                            result = new Result((long)28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+                            result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
                         }
                         break;
                     }
@@ -706,7 +706,7 @@ namespace Welririx.ResourcesManager.Scheduling
                         }
                         else
                         {
-                            result = new Result((long)28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
+                            result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
                         }
                         break;
                     }
@@ -735,7 +735,7 @@ namespace Welririx.ResourcesManager.Scheduling
                         }
                         else
                         {
-                            result = new Result((long)28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+                            result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
                         }
                         break;
                     }
@@ -771,7 +771,7 @@ namespace Welririx.ResourcesManager.Scheduling
                         }
                         else
                         {
-                            result = new Result((long)28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+                            result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
                         }
                         break;
                     }
@@ -800,7 +800,7 @@ namespace Welririx.ResourcesManager.Scheduling
                         }
                         else
                         {
-                            result = new Result((long)28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+                            result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
                         }
                         break;
                     }
@@ -829,7 +829,7 @@ namespace Welririx.ResourcesManager.Scheduling
                         }
                         else
                         {
-                            result = new Result((long)28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
+                            result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
                         }
                         break;
                     }
@@ -857,7 +857,7 @@ namespace Welririx.ResourcesManager.Scheduling
                         }
                         else
                         {
-                            result = new Result((long)28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+                            result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
                         }
                         break;
                     }
@@ -893,7 +893,7 @@ namespace Welririx.ResourcesManager.Scheduling
                         }
                         else
                         {
-                            result = new Result((long)28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+                            result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
                         }
                         break;
                     }

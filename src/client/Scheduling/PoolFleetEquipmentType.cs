@@ -54,7 +54,7 @@ namespace Welririx.ResourcesManager.Scheduling
                 catch (Exception e)
                 {
                     oResult += RollBackTransaction("A_1113_6651");
-                    oResult += new Result(2031, ResultSeverity.Fatal, e);
+                    oResult += new Result((long)ResultCode.ComponentAddComponentFailed, ResultSeverity.Fatal, e);
                 }
             }
             return oResult;
@@ -85,7 +85,7 @@ namespace Welririx.ResourcesManager.Scheduling
                 catch (Exception e)
                 {
                     oResult += RollBackTransaction("U_1113_6651");
-                    oResult += new Result(2032, ResultSeverity.Fatal, e);
+                    oResult += new Result((long)ResultCode.ComponentUpdateComponentFailed, ResultSeverity.Fatal, e);
                 }
             }
             return oResult;
@@ -116,7 +116,7 @@ namespace Welririx.ResourcesManager.Scheduling
                 catch (Exception e)
                 {
                     oResult += RollBackTransaction("D_1113_6651");
-                    oResult += new Result(2033, ResultSeverity.Fatal, e);
+                    oResult += new Result((long)ResultCode.ComponentDeleteComponentFailed, ResultSeverity.Fatal, e);
                 }
             }
             return oResult;

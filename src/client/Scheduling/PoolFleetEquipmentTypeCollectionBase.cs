@@ -257,7 +257,7 @@ namespace Welririx.ResourcesManager.Scheduling
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        oResult = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 case "POOLTYPEKEY":
@@ -286,7 +286,7 @@ namespace Welririx.ResourcesManager.Scheduling
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        oResult = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
                 default:

@@ -298,7 +298,7 @@ namespace Welririx.ResourcesManager.Scheduling
 							_usageGroupEmployeeBaseData.SetNotNull("EMPID");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break;
 				case "GROUPKEY":
 					if(CanAutoLoad(name))
@@ -320,7 +320,7 @@ namespace Welririx.ResourcesManager.Scheduling
 							_usageGroupEmployeeBaseData.SetNotNull("GROUPKEY");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					break;
 				case "GRPEMPKEY":
 					if (value is int)
@@ -340,7 +340,7 @@ namespace Welririx.ResourcesManager.Scheduling
 							_usageGroupEmployeeBaseData.SetNotNull("GRPEMPKEY");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					break;
 				case "JOBCLASS":
 					if(CanAutoLoad(name))
@@ -359,7 +359,7 @@ namespace Welririx.ResourcesManager.Scheduling
 							_usageGroupEmployeeBaseData.SetNotNull("JOBCLASS");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break;
 				default:
 					result = base.SetDataValue(name, value);

@@ -477,7 +477,7 @@ namespace Welririx.ResourcesManager.Scheduling
 						}
 						else
 						{
-							oResult = new Result(28011L,(ResultSeverity)16,LoadLocalString("Component_ErrorInvalidValue", name,"System.String",Convert.ToString(value)));
+							oResult = new Result((long)ResultCode.ComponentInvalidValue,(ResultSeverity)16,LoadLocalString("Component_ErrorInvalidValue", name,"System.String",Convert.ToString(value)));
 						}
 					break;
 				case "ADDDTTM":
@@ -501,7 +501,7 @@ namespace Welririx.ResourcesManager.Scheduling
 						}
 						else
 						{
-							oResult = new Result(28011L,(ResultSeverity)16,LoadLocalString("Component_ErrorInvalidValue", name,"System.DateTime",Convert.ToString(value)));
+							oResult = new Result((long)ResultCode.ComponentInvalidValue,(ResultSeverity)16,LoadLocalString("Component_ErrorInvalidValue", name,"System.DateTime",Convert.ToString(value)));
 						}
 					break;
 				case "COMPKEY":
@@ -527,7 +527,7 @@ namespace Welririx.ResourcesManager.Scheduling
 						}
 						else
 						{
-							oResult = new Result(28011L,(ResultSeverity)16,LoadLocalString("Component_ErrorInvalidValue", name,"System.Int32",Convert.ToString(value)));
+							oResult = new Result((long)ResultCode.ComponentInvalidValue,(ResultSeverity)16,LoadLocalString("Component_ErrorInvalidValue", name,"System.Int32",Convert.ToString(value)));
 						}
 					break;
 				case "GROUPKEY":
@@ -553,7 +553,7 @@ namespace Welririx.ResourcesManager.Scheduling
 						}
 						else
 						{
-							oResult = new Result(28011L,(ResultSeverity)16,LoadLocalString("Component_ErrorInvalidValue", name,"System.Int32",Convert.ToString(value)));
+							oResult = new Result((long)ResultCode.ComponentInvalidValue,(ResultSeverity)16,LoadLocalString("Component_ErrorInvalidValue", name,"System.Int32",Convert.ToString(value)));
 						}
 					break;
 				case "GRPEQKEY":
@@ -579,7 +579,7 @@ namespace Welririx.ResourcesManager.Scheduling
 						}
 						else
 						{
-							oResult = new Result(28011L,(ResultSeverity)16,LoadLocalString("Component_ErrorInvalidValue", name,"System.Int32",Convert.ToString(value)));
+							oResult = new Result((long)ResultCode.ComponentInvalidValue,(ResultSeverity)16,LoadLocalString("Component_ErrorInvalidValue", name,"System.Int32",Convert.ToString(value)));
 						}
 					break;
 				case "MODBY":
@@ -603,7 +603,7 @@ namespace Welririx.ResourcesManager.Scheduling
 						}
 						else
 						{
-							oResult = new Result(28011L,(ResultSeverity)16,LoadLocalString("Component_ErrorInvalidValue", name,"System.String",Convert.ToString(value)));
+							oResult = new Result((long)ResultCode.ComponentInvalidValue,(ResultSeverity)16,LoadLocalString("Component_ErrorInvalidValue", name,"System.String",Convert.ToString(value)));
 						}
 					break;
 				case "MODDTTM":
@@ -627,7 +627,7 @@ namespace Welririx.ResourcesManager.Scheduling
 						}
 						else
 						{
-							oResult = new Result(28011L,(ResultSeverity)16,LoadLocalString("Component_ErrorInvalidValue", name,"System.DateTime",Convert.ToString(value)));
+							oResult = new Result((long)ResultCode.ComponentInvalidValue,(ResultSeverity)16,LoadLocalString("Component_ErrorInvalidValue", name,"System.DateTime",Convert.ToString(value)));
 						}
 					break;
 

@@ -128,7 +128,7 @@ namespace Welririx.ResourcesManager.Scheduling
 				catch(Exception e)
 				{
 					res = res + RollBackTransaction("A_1113_6637");
-					res = res + new Result(2031, ResultSeverity.Critical, e);
+					res = res + new Result((long)ResultCode.ComponentAddComponentFailed, ResultSeverity.Critical, e);
 				}
 			}
 			return res;
@@ -158,7 +158,7 @@ namespace Welririx.ResourcesManager.Scheduling
 				catch(Exception e)
 				{
 					res = res + RollBackTransaction("U_1113_6637");
-					res = res + new Result(2032, ResultSeverity.Critical, e);
+					res = res + new Result((long)ResultCode.ComponentUpdateComponentFailed, ResultSeverity.Critical, e);
 				}
 			}
 			return res;
@@ -188,7 +188,7 @@ namespace Welririx.ResourcesManager.Scheduling
 				catch(Exception e)
 				{
 					res = res + RollBackTransaction("D_1113_6637");
-					res = res + new Result(2033, ResultSeverity.Critical, e);
+					res = res + new Result((long)ResultCode.ComponentDeleteComponentFailed, ResultSeverity.Critical, e);
 				}
 			}
 			return res;

@@ -307,7 +307,7 @@ namespace Welririx.ResourcesManager.Scheduling
 						}
 						else
 						{
-							res = new Result(28011, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+							res = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 						}
 						break;
 					}
@@ -345,7 +345,7 @@ namespace Welririx.ResourcesManager.Scheduling
 						}
 						else
 						{
-							res = new Result(28011, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+							res = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 						}
 						break;
 					}
@@ -374,7 +374,7 @@ namespace Welririx.ResourcesManager.Scheduling
 						}
 						else
 						{
-							res = new Result(28011, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+							res = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 						}
 						break;
 					}

@@ -1725,7 +1725,7 @@ namespace Welririx.ResourcesManager.Scheduling
 							_employeeScheduleBaseData.SetNotNull("ADDBY");
 					}
 					else
-						_returnResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						_returnResult = new Welririx.Core.Result((long)Welririx.Core.ResultCode.ComponentInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					break;
 				case "ADDDTTM":
 					if (CanAutoLoad(name)) LoadByKey();
@@ -1745,7 +1745,7 @@ namespace Welririx.ResourcesManager.Scheduling
 							_employeeScheduleBaseData.SetNotNull("ADDDTTM");
 					}
 					else
-						_returnResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
+						_returnResult = new Welririx.Core.Result((long)Welririx.Core.ResultCode.ComponentInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
 					break;
 				case "COMPTYPE":
 					if (CanAutoLoad(name)) LoadByKey();
@@ -1765,7 +1765,7 @@ namespace Welririx.ResourcesManager.Scheduling
 							_employeeScheduleBaseData.SetNotNull("COMPTYPE");
 					}
 					else
-						_returnResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+						_returnResult = new Welririx.Core.Result((long)Welririx.Core.ResultCode.ComponentInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
 					break;
 				case "EMPID":
 					if (CanAutoLoad(name)) LoadByKey();
@@ -1785,7 +1785,7 @@ namespace Welririx.ResourcesManager.Scheduling
 							_employeeScheduleBaseData.SetNotNull("EMPID");
 					}
 					else
-						_returnResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						_returnResult = new Welririx.Core.Result((long)Welririx.Core.ResultCode.ComponentInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					break;
 				case "GRPPROJKEY":
 					if (CanAutoLoad(name)) LoadByKey();
@@ -1805,7 +1805,7 @@ namespace Welririx.ResourcesManager.Scheduling
 							_employeeScheduleBaseData.SetNotNull("GRPPROJKEY");
 					}
 					else
-						_returnResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+						_returnResult = new Welririx.Core.Result((long)Welririx.Core.ResultCode.ComponentInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
 					break;
 				case "HISTKEY":
 					if (CanAutoLoad(name)) LoadByKey();
@@ -1825,7 +1825,7 @@ namespace Welririx.ResourcesManager.Scheduling
 							_employeeScheduleBaseData.SetNotNull("HISTKEY");
 					}
 					else
-						_returnResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+						_returnResult = new Welririx.Core.Result((long)Welririx.Core.ResultCode.ComponentInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
 					break;
 				case "INSPKEY":
 					if (CanAutoLoad(name)) LoadByKey();
@@ -1845,7 +1845,7 @@ namespace Welririx.ResourcesManager.Scheduling
 							_employeeScheduleBaseData.SetNotNull("INSPKEY");
 					}
 					else
-						_returnResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+						_returnResult = new Welririx.Core.Result((long)Welririx.Core.ResultCode.ComponentInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
 					break;
 				case "ISCOSTED":
 					if (CanAutoLoad(name)) LoadByKey();
@@ -1865,7 +1865,7 @@ namespace Welririx.ResourcesManager.Scheduling
 							_employeeScheduleBaseData.SetNotNull("ISCOSTED");
 					}
 					else
-						_returnResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						_returnResult = new Welririx.Core.Result((long)Welririx.Core.ResultCode.ComponentInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					break;
 				case "LEAVEKEY":
 					if (CanAutoLoad(name)) LoadByKey();
@@ -1885,7 +1885,7 @@ namespace Welririx.ResourcesManager.Scheduling
 							_employeeScheduleBaseData.SetNotNull("LEAVEKEY");
 					}
 					else
-						_returnResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+						_returnResult = new Welririx.Core.Result((long)Welririx.Core.ResultCode.ComponentInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
 					break;
 				case "MODBY":
 					if (CanAutoLoad(name)) LoadByKey();
@@ -1905,7 +1905,7 @@ namespace Welririx.ResourcesManager.Scheduling
 							_employeeScheduleBaseData.SetNotNull("MODBY");
 					}
 					else
-						_returnResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						_returnResult = new Welririx.Core.Result((long)Welririx.Core.ResultCode.ComponentInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					break;
 				case "MODDTTM":
 					if (CanAutoLoad(name)) LoadByKey();
@@ -1925,7 +1925,7 @@ namespace Welririx.ResourcesManager.Scheduling
 							_employeeScheduleBaseData.SetNotNull("MODDTTM");
 					}
 					else
-						_returnResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
+						_returnResult = new Welririx.Core.Result((long)Welririx.Core.ResultCode.ComponentInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
 					break;
 				case "OTHERKEY":
 					if (CanAutoLoad(name)) LoadByKey();
@@ -1945,7 +1945,7 @@ namespace Welririx.ResourcesManager.Scheduling
 							_employeeScheduleBaseData.SetNotNull("OTHERKEY");
 					}
 					else
-						_returnResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+						_returnResult = new Welririx.Core.Result((long)Welririx.Core.ResultCode.ComponentInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
 					break;
 				case "SCDCMPDTTM":
 					if (CanAutoLoad(name)) LoadByKey();
@@ -1965,7 +1965,7 @@ namespace Welririx.ResourcesManager.Scheduling
 							_employeeScheduleBaseData.SetNotNull("SCDCMPDTTM");
 					}
 					else
-						_returnResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
+						_returnResult = new Welririx.Core.Result((long)Welririx.Core.ResultCode.ComponentInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
 					break;
 				case "SCDSTRDTTM":
 					if (CanAutoLoad(name)) LoadByKey();
@@ -1985,7 +1985,7 @@ namespace Welririx.ResourcesManager.Scheduling
 							_employeeScheduleBaseData.SetNotNull("SCDSTRDTTM");
 					}
 					else
-						_returnResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
+						_returnResult = new Welririx.Core.Result((long)Welririx.Core.ResultCode.ComponentInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
 					break;
 				case "SCHEDKEY":
 					//No Load required, since this is a primary key, and all primary keys always have values
@@ -2018,7 +2018,7 @@ namespace Welririx.ResourcesManager.Scheduling
 							_employeeScheduleBaseData.SetNotNull("SCHEDKEY");
 					}
 					else
-						_returnResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+						_returnResult = new Welririx.Core.Result((long)Welririx.Core.ResultCode.ComponentInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
 					break;
 				case "SERVNO":
 					if (CanAutoLoad(name)) LoadByKey();
@@ -2038,7 +2038,7 @@ namespace Welririx.ResourcesManager.Scheduling
 							_employeeScheduleBaseData.SetNotNull("SERVNO");
 					}
 					else
-						_returnResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+						_returnResult = new Welririx.Core.Result((long)Welririx.Core.ResultCode.ComponentInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
 					break;
 				case "SOURCE":
 					if (CanAutoLoad(name)) LoadByKey();
@@ -2062,7 +2062,7 @@ namespace Welririx.ResourcesManager.Scheduling
 							_employeeScheduleBaseData.SetNotNull("SOURCE");
 					}
 					else
-						_returnResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						_returnResult = new Welririx.Core.Result((long)Welririx.Core.ResultCode.ComponentInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					break;
 				case "WORKDESC":
 					if (CanAutoLoad(name)) LoadByKey();
@@ -2082,7 +2082,7 @@ namespace Welririx.ResourcesManager.Scheduling
 							_employeeScheduleBaseData.SetNotNull("WORKDESC");
 					}
 					else
-						_returnResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						_returnResult = new Welririx.Core.Result((long)Welririx.Core.ResultCode.ComponentInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					break;
 				default:
 					_returnResult = base.SetDataValue(name, value);

@@ -133,7 +133,7 @@ namespace Welririx.ResourcesManager.Scheduling
             {
             // Always catch, rollback and add the ex to the result.
             res += base.RollBackTransaction("A_1113_6639");
-            res += new Welririx.Core.Result(2031, Welririx.Core.ResultSeverity.ExtremelySevere, ex);
+            res += new Welririx.Core.Result((long)Welririx.Core.ResultCode.ComponentAddComponentFailed, Welririx.Core.ResultSeverity.ExtremelySevere, ex);
             }
             }
             #endregion
@@ -168,7 +168,7 @@ namespace Welririx.ResourcesManager.Scheduling
             {
             // Always catch, rollback and add the ex to the result.
             res += base.RollBackTransaction("U_1113_6639");
-            res += new Welririx.Core.Result(2032, Welririx.Core.ResultSeverity.ExtremelySevere, ex);
+            res += new Welririx.Core.Result((long)Welririx.Core.ResultCode.ComponentUpdateComponentFailed, Welririx.Core.ResultSeverity.ExtremelySevere, ex);
             }
             }
             #endregion
@@ -203,7 +203,7 @@ namespace Welririx.ResourcesManager.Scheduling
             {
             // Always catch, rollback and add the ex to the result.
             res += base.RollBackTransaction("D_1113_6639");
-            res += new Welririx.Core.Result(2033, Welririx.Core.ResultSeverity.ExtremelySevere, ex);
+            res += new Welririx.Core.Result((long)Welririx.Core.ResultCode.ComponentDeleteComponentFailed, Welririx.Core.ResultSeverity.ExtremelySevere, ex);
             }
             }
             #endregion

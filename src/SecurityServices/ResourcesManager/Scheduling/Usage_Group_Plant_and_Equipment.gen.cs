@@ -314,7 +314,7 @@ namespace Welririx.ResourcesManager.Scheduling
                     }
                     else
                     {
-                        res += new Result(28011, ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+                        res += new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
                     }
                     break;
                 case "GRPEQKEY":
@@ -340,7 +340,7 @@ namespace Welririx.ResourcesManager.Scheduling
                     }
                     else
                     {
-                        res += new Result(28011, ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+                        res += new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
                     }
                     break;
                 case "GROUPKEY":
@@ -369,7 +369,7 @@ namespace Welririx.ResourcesManager.Scheduling
                     }
                     else
                     {
-                        res += new Result(28011, ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+                        res += new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
                     }
                     break;
                 default:

@@ -145,7 +145,7 @@ namespace Welririx.ResourcesManager.Scheduling
 						catch (Exception e)
 						{
 							result += RollBackTransaction("A_1113_6733");
-							result += new Result(2031L, ResultSeverity.Error, e);
+							result += new Result((long)ResultCode.ComponentAddComponentFailed, ResultSeverity.Error, e);
 						}
 					}
 				}
@@ -176,7 +176,7 @@ namespace Welririx.ResourcesManager.Scheduling
 				catch (Exception e)
 				{
 					result += RollBackTransaction("U_1113_6733");
-					result += new Result(2032L, ResultSeverity.Error, e);
+					result += new Result((long)ResultCode.ComponentUpdateComponentFailed, ResultSeverity.Error, e);
 				}
 			}
 			
@@ -205,7 +205,7 @@ namespace Welririx.ResourcesManager.Scheduling
 				catch (Exception e)
 				{
 					result += RollBackTransaction("D_1113_6733");
-					result += new Result(2033L, ResultSeverity.Error, e);
+					result += new Result((long)ResultCode.ComponentDeleteComponentFailed, ResultSeverity.Error, e);
 				}
 			}
 			

@@ -351,7 +351,7 @@ namespace Welririx.ResourcesManager.Scheduling
                         }
                     }
                     else
-                        result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+                        result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
                     break;
                 case "COMPTYPE":
                     if (CanAutoLoad(name))
@@ -374,7 +374,7 @@ namespace Welririx.ResourcesManager.Scheduling
                         }
                     }
                     else
-                        result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+                        result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
                     break;
                 case "GRPPROJKEY":
                     if (CanAutoLoad(name))
@@ -397,7 +397,7 @@ namespace Welririx.ResourcesManager.Scheduling
                         }
                     }
                     else
-                        result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+                        result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
                     break;
                 case "HISTKEY":
                     if (CanAutoLoad(name))
@@ -420,7 +420,7 @@ namespace Welririx.ResourcesManager.Scheduling
                         }
                     }
                     else
-                        result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+                        result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
                     break;
                 case "SCHEDKEY":
                     if (value is int)
@@ -444,7 +444,7 @@ namespace Welririx.ResourcesManager.Scheduling
                         }
                     }
                     else
-                        result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+                        result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
                     break;
                 case "SERVNO":
                     if (CanAutoLoad(name))
@@ -467,7 +467,7 @@ namespace Welririx.ResourcesManager.Scheduling
                         }
                     }
                     else
-                        result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+                        result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
                     break;
                 default:
                     result = base.SetDataValue(name, value);

@@ -288,7 +288,7 @@ namespace Welririx.ResourcesManager.Scheduling
 				catch (Exception e)
 				{
 					result += RollBackTransaction("A_1113_6667");
-					result += new Result(2031, ResultSeverity.Error, e);
+					result += new Result((long)ResultCode.ComponentAddComponentFailed, ResultSeverity.Error, e);
 				}
 			}
 			return result;
@@ -364,7 +364,7 @@ namespace Welririx.ResourcesManager.Scheduling
 				catch (Exception e)
 				{
 					result += RollBackTransaction("U_1113_6667");
-					result += new Result(2032, ResultSeverity.Error, e);
+					result += new Result((long)ResultCode.ComponentUpdateComponentFailed, ResultSeverity.Error, e);
 				}
 			}
 			return result;
@@ -439,7 +439,7 @@ namespace Welririx.ResourcesManager.Scheduling
 				catch (Exception e)
 				{
 					result += RollBackTransaction("D_1113_6667");
-					result += new Result(2033, ResultSeverity.Error, e);
+					result += new Result((long)ResultCode.ComponentDeleteComponentFailed, ResultSeverity.Error, e);
 				}
 			}
 			return result;

@@ -1421,7 +1421,7 @@ namespace Welririx.ResourcesManager.Scheduling
                     }
                     else
                     {
-                        result = new Result(28011, ResultSeverity.Warning, 
+                        result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Warning, 
                                             base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));    
                     }
                     break; // "ADDBY" System.String
@@ -1446,7 +1446,7 @@ namespace Welririx.ResourcesManager.Scheduling
                     }
                     else
                     {
-                        result = new Result(28011, ResultSeverity.Warning, 
+                        result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Warning, 
                                             base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));    
                     }
                     break; // "ADDDTTM" System.DateTime
@@ -1471,7 +1471,7 @@ namespace Welririx.ResourcesManager.Scheduling
                     }
                     else
                     {
-                        result = new Result(28011, ResultSeverity.Warning, 
+                        result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Warning, 
                                             base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));    
                     }
                     break; // "COMPKEY" System.Int32
@@ -1496,7 +1496,7 @@ namespace Welririx.ResourcesManager.Scheduling
                     }
                     else
                     {
-                        result = new Result(28011, ResultSeverity.Warning, 
+                        result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Warning, 
                                             base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));    
                     }
                     break; // "COMPTYPE" System.Int32
@@ -1521,7 +1521,7 @@ namespace Welririx.ResourcesManager.Scheduling
                     }
                     else
                     {
-                        result = new Result(28011, ResultSeverity.Warning, 
+                        result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Warning, 
                                             base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));    
                     }
                     break; // "GRPPROJKEY" System.Int32
@@ -1546,7 +1546,7 @@ namespace Welririx.ResourcesManager.Scheduling
                     }
                     else
                     {
-                        result = new Result(28011, ResultSeverity.Warning, 
+                        result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Warning, 
                                             base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));    
                     }
                     break; // "HISTKEY" System.Int32
@@ -1571,7 +1571,7 @@ namespace Welririx.ResourcesManager.Scheduling
                     }
                     else
                     {
-                        result = new Result(28011, ResultSeverity.Warning, 
+                        result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Warning, 
                                             base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));    
                     }
                     break; // "INSPKEY" System.Int32
@@ -1596,7 +1596,7 @@ namespace Welririx.ResourcesManager.Scheduling
                     }
                     else
                     {
-                        result = new Result(28011, ResultSeverity.Warning, 
+                        result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Warning, 
                                             base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));    
                     }
                     break; // "ISCOSTED" System.String
@@ -1621,7 +1621,7 @@ namespace Welririx.ResourcesManager.Scheduling
                     }
                     else
                     {
-                        result = new Result(28011, ResultSeverity.Warning, 
+                        result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Warning, 
                                             base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));    
                     }
                     break; // "MODBY" System.String
@@ -1646,7 +1646,7 @@ namespace Welririx.ResourcesManager.Scheduling
                     }
                     else
                     {
-                        result = new Result(28011, ResultSeverity.Warning, 
+                        result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Warning, 
                                             base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));    
                     }
                     break; // "MODDTTM" System.DateTime
@@ -1671,7 +1671,7 @@ namespace Welririx.ResourcesManager.Scheduling
                     }
                     else
                     {
-                        result = new Result(28011, ResultSeverity.Warning, 
+                        result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Warning, 
                                             base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));    
                     }
                     break; // "SCDCMPDTTM" System.DateTime
@@ -1696,7 +1696,7 @@ namespace Welririx.ResourcesManager.Scheduling
                     }
                     else
                     {
-                        result = new Result(28011, ResultSeverity.Warning, 
+                        result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Warning, 
                                             base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));    
                     }
                     break; // "SCDSTRDTTM" System.DateTime
@@ -1723,7 +1723,7 @@ namespace Welririx.ResourcesManager.Scheduling
                     }
                     else
                     {
-                        result = new Result(28011, ResultSeverity.Warning, 
+                        result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Warning, 
                                             base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));    
                     }
                     break; // "SCHEDKEY" System.Int32
@@ -1748,7 +1748,7 @@ namespace Welririx.ResourcesManager.Scheduling
                     }
                     else
                     {
-                        result = new Result(28011, ResultSeverity.Warning, 
+                        result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Warning, 
                                             base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));    
                     }
                     break; // "SERVNO" System.Int32
@@ -1778,7 +1778,7 @@ namespace Welririx.ResourcesManager.Scheduling
                     }
                     else
                     {
-                        result = new Result(28011, ResultSeverity.Warning, 
+                        result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Warning, 
                                             base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));    
                     }
                     break; // "SOURCE" System.String
@@ -1803,7 +1803,7 @@ namespace Welririx.ResourcesManager.Scheduling
                     }
                     else
                     {
-                        result = new Result(28011, ResultSeverity.Warning, 
+                        result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Warning, 
                                             base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));    
                     }
                     break; // "WORKDESC" System.String

@@ -1225,7 +1225,7 @@ namespace Welririx.ResourcesManager.Scheduling
 							_vehicleScheduleBaseData.SetNotNull("ADDBY");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)}));
+						oResult = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)}));
 					break;
 
 				case "ADDDTTM":
@@ -1246,7 +1246,7 @@ namespace Welririx.ResourcesManager.Scheduling
 							_vehicleScheduleBaseData.SetNotNull("ADDDTTM");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", System.Convert.ToString(value)}));
+						oResult = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", System.Convert.ToString(value)}));
 					break;
 
 				case "COMPKEY":
@@ -1267,7 +1267,7 @@ namespace Welririx.ResourcesManager.Scheduling
 							_vehicleScheduleBaseData.SetNotNull("COMPKEY");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", System.Convert.ToString(value)}));
+						oResult = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", System.Convert.ToString(value)}));
 					break;
 
 				case "COMPTYPE":
@@ -1288,7 +1288,7 @@ namespace Welririx.ResourcesManager.Scheduling
 							_vehicleScheduleBaseData.SetNotNull("COMPTYPE");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", System.Convert.ToString(value)}));
+						oResult = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", System.Convert.ToString(value)}));
 					break;
 
 				case "GRPPROJKEY":
@@ -1309,7 +1309,7 @@ namespace Welririx.ResourcesManager.Scheduling
 							_vehicleScheduleBaseData.SetNotNull("GRPPROJKEY");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", System.Convert.ToString(value)}));
+						oResult = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", System.Convert.ToString(value)}));
 					break;
 
 				case "HISTKEY":
@@ -1330,7 +1330,7 @@ namespace Welririx.ResourcesManager.Scheduling
 							_vehicleScheduleBaseData.SetNotNull("HISTKEY");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", System.Convert.ToString(value)}));
+						oResult = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", System.Convert.ToString(value)}));
 					break;
 
 				case "INSPKEY":
@@ -1351,7 +1351,7 @@ namespace Welririx.ResourcesManager.Scheduling
 							_vehicleScheduleBaseData.SetNotNull("INSPKEY");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", System.Convert.ToString(value)}));
+						oResult = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", System.Convert.ToString(value)}));
 					break;
 
 				case "ISCOSTED":
@@ -1372,7 +1372,7 @@ namespace Welririx.ResourcesManager.Scheduling
 							_vehicleScheduleBaseData.SetNotNull("ISCOSTED");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)}));
+						oResult = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)}));
 					break;
 
 				case "MODBY":
@@ -1393,7 +1393,7 @@ namespace Welririx.ResourcesManager.Scheduling
 							_vehicleScheduleBaseData.SetNotNull("MODBY");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)}));
+						oResult = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)}));
 					break;
 
 				case "MODDTTM":
@@ -1414,7 +1414,7 @@ namespace Welririx.ResourcesManager.Scheduling
 							_vehicleScheduleBaseData.SetNotNull("MODDTTM");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", System.Convert.ToString(value)}));
+						oResult = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", System.Convert.ToString(value)}));
 					break;
 
 				case "SCDCMPDTTM":
@@ -1435,7 +1435,7 @@ namespace Welririx.ResourcesManager.Scheduling
 							_vehicleScheduleBaseData.SetNotNull("SCDCMPDTTM");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", System.Convert.ToString(value)}));
+						oResult = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", System.Convert.ToString(value)}));
 					break;
 
 				case "SCDSTRDTTM":
@@ -1456,7 +1456,7 @@ namespace Welririx.ResourcesManager.Scheduling
 							_vehicleScheduleBaseData.SetNotNull("SCDSTRDTTM");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", System.Convert.ToString(value)}));
+						oResult = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", System.Convert.ToString(value)}));
 					break;
 
 				case "SCHEDKEY":
@@ -1478,7 +1478,7 @@ namespace Welririx.ResourcesManager.Scheduling
 							_vehicleScheduleBaseData.SetNotNull("SCHEDKEY");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", System.Convert.ToString(value)}));
+						oResult = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", System.Convert.ToString(value)}));
 					break;
 
 				case "SERVNO":
@@ -1499,7 +1499,7 @@ namespace Welririx.ResourcesManager.Scheduling
 							_vehicleScheduleBaseData.SetNotNull("SERVNO");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", System.Convert.ToString(value)}));
+						oResult = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", System.Convert.ToString(value)}));
 					break;
 
 				case "SOURCE":
@@ -1524,7 +1524,7 @@ namespace Welririx.ResourcesManager.Scheduling
 							_vehicleScheduleBaseData.SetNotNull("SOURCE");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)}));
+						oResult = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)}));
 					break;
 
 				case "WORKDESC":
@@ -1545,7 +1545,7 @@ namespace Welririx.ResourcesManager.Scheduling
 							_vehicleScheduleBaseData.SetNotNull("WORKDESC");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)}));
+						oResult = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)}));
 					break;
 
 				default:

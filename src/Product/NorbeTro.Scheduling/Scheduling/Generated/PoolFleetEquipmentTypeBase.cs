@@ -744,7 +744,7 @@ namespace Welririx.ResourcesManager.Scheduling
 				}
 				else
 				{
-					oReturn = new Result((Int64)28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+					oReturn = new Result((Int64)ResultCode.ComponentInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 				}
 				break; 
 				case "ADDDTTM": //1                     
@@ -768,7 +768,7 @@ namespace Welririx.ResourcesManager.Scheduling
 				}
 				else
 				{
-					oReturn = new Result((Int64)28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
+					oReturn = new Result((Int64)ResultCode.ComponentInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
 				}
 				break; 
 				case "DESCRIPTION": //2                     
@@ -792,7 +792,7 @@ namespace Welririx.ResourcesManager.Scheduling
 				}
 				else
 				{
-					oReturn = new Result((Int64)28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+					oReturn = new Result((Int64)ResultCode.ComponentInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 				}
 				break; 
 				case "EFFDATE": //3                     
@@ -816,7 +816,7 @@ namespace Welririx.ResourcesManager.Scheduling
 				}
 				else
 				{
-					oReturn = new Result((Int64)28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
+					oReturn = new Result((Int64)ResultCode.ComponentInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
 				}
 				break; 
 				case "EXPDATE": //4                     
@@ -840,7 +840,7 @@ namespace Welririx.ResourcesManager.Scheduling
 				}
 				else
 				{
-					oReturn = new Result((Int64)28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
+					oReturn = new Result((Int64)ResultCode.ComponentInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
 				}
 				break; 
 				case "MODBY": //5                     
@@ -864,7 +864,7 @@ namespace Welririx.ResourcesManager.Scheduling
 				}
 				else
 				{
-					oReturn = new Result((Int64)28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+					oReturn = new Result((Int64)ResultCode.ComponentInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 				}
 				break; 
 				case "MODDTTM": //6                     
@@ -888,7 +888,7 @@ namespace Welririx.ResourcesManager.Scheduling
 				}
 				else
 				{
-					oReturn = new Result((Int64)28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
+					oReturn = new Result((Int64)ResultCode.ComponentInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
 				}
 				break; 
 				case "POOLID": //7                     
@@ -915,7 +915,7 @@ namespace Welririx.ResourcesManager.Scheduling
 				}
 				else
 				{
-					oReturn = new Result((Int64)28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+					oReturn = new Result((Int64)ResultCode.ComponentInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 				}
 				break; 
 				case "POOLTYPE": //8                     
@@ -939,7 +939,7 @@ namespace Welririx.ResourcesManager.Scheduling
 				}
 				else
 				{
-					oReturn = new Result((Int64)28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+					oReturn = new Result((Int64)ResultCode.ComponentInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 				}
 				break; 
 				case "POOLTYPEKEY": //9                     
@@ -965,7 +965,7 @@ namespace Welririx.ResourcesManager.Scheduling
 				}
 				else
 				{
-					oReturn = new Result((Int64)28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+					oReturn = new Result((Int64)ResultCode.ComponentInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 				}
 				break; 
 				case "SCHEDPREF": //10                     
@@ -994,7 +994,7 @@ namespace Welririx.ResourcesManager.Scheduling
 				}
 				else
 				{
-					oReturn = new Result((Int64)28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+					oReturn = new Result((Int64)ResultCode.ComponentInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 				}
 				break; 
 				default: oReturn = base.SetDataValue(name, value);

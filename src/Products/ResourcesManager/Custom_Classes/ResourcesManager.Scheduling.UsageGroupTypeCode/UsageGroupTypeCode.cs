@@ -52,7 +52,7 @@ namespace Welririx.ResourcesManager.Scheduling
 				catch(Exception ex)
 				{
 					oResult += base.RollBackTransaction("A_1113_6717");
-					oResult += new Result(2031, ResultSeverity.Error, ex);
+					oResult += new Result((long)ResultCode.ComponentAddComponentFailed, ResultSeverity.Error, ex);
 				}
 			}
 
@@ -86,7 +86,7 @@ namespace Welririx.ResourcesManager.Scheduling
 				catch(Exception ex)
 				{
 					oResult += base.RollBackTransaction("U_1113_6717");
-					oResult += new Result(2032, ResultSeverity.Error, ex);
+					oResult += new Result((long)ResultCode.ComponentUpdateComponentFailed, ResultSeverity.Error, ex);
 				}
 			}
 
@@ -120,7 +120,7 @@ namespace Welririx.ResourcesManager.Scheduling
 				catch (Exception ex)
 				{
 					oResult += base.RollBackTransaction("D_1113_6717");
-					oResult += new Result(2033, ResultSeverity.Error, ex);
+					oResult += new Result((long)ResultCode.ComponentDeleteComponentFailed, ResultSeverity.Error, ex);
 				}
 			}
 

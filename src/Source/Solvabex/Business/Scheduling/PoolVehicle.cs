@@ -160,15 +160,15 @@ namespace Welririx.ResourcesManager.Scheduling
 		#region Overrides of Scheduling Transactions
 		public override Welririx.Core.Result Add()
 		{
-			return this.RunInTransaction("A_1113_6669", this.AddInternal, 2031L);
+			return this.RunInTransaction("A_1113_6669", this.AddInternal, (long)Welririx.Core.ResultCode.ComponentAddComponentFailed);
 		}
 		public override Welririx.Core.Result Update()
 		{
-			return this.RunInTransaction("U_1113_6669", this.UpdateInternal, 2032L);
+			return this.RunInTransaction("U_1113_6669", this.UpdateInternal, (long)Welririx.Core.ResultCode.ComponentUpdateComponentFailed);
 		}
 		public override Welririx.Core.Result Delete()
 		{
-			return this.RunInTransaction("D_1113_6669", this.DeleteInternal, 2033L);
+			return this.RunInTransaction("D_1113_6669", this.DeleteInternal, (long)Welririx.Core.ResultCode.ComponentDeleteComponentFailed);
 		}
 		private Welririx.Core.Result RunInTransaction(string sTransactionName, Func<Welririx.Core.Result> internalAction, long lErrorCode)
 		{

@@ -254,7 +254,7 @@ namespace Welririx.ResourcesManager.Scheduling
 					}
 					else
 					{
-						oResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",   name, "System.Int32", Convert.ToString(value)));
+						oResult = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",   name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				
@@ -284,7 +284,7 @@ namespace Welririx.ResourcesManager.Scheduling
 					}
 					else
 					{
-						oResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",   name, "System.Int32", Convert.ToString(value)));
+						oResult = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",   name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				
@@ -314,7 +314,7 @@ namespace Welririx.ResourcesManager.Scheduling
 					}
 					else
 					{
-						oResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",   name, "System.Int32", Convert.ToString(value)));
+						oResult = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",   name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				

@@ -55,7 +55,7 @@ namespace Welririx.ResourcesManager.Scheduling
 					result += RollBackTransaction("A_1113_6647");
 					result += new
 						//catching general exceptions to report back or log.
-						Result(2031, ResultSeverity.Error, e);
+						Result((long)ResultCode.ComponentAddComponentFailed, ResultSeverity.Error, e);
 				}
 			}
 			return result;
@@ -89,7 +89,7 @@ namespace Welririx.ResourcesManager.Scheduling
 					result += RollBackTransaction("U_1113_6647");
 					result += new
 						//catching general exceptions to report back or log.
-						Result(2032, ResultSeverity.Error, e);
+						Result((long)ResultCode.ComponentUpdateComponentFailed, ResultSeverity.Error, e);
 				}
 			}
 			return result;
@@ -123,7 +123,7 @@ namespace Welririx.ResourcesManager.Scheduling
 					result += RollBackTransaction("D_1113_6647");
 					result += new
 						//catching general exceptions to report back or log.
-						Result(2033, ResultSeverity.Error, e);
+						Result((long)ResultCode.ComponentDeleteComponentFailed, ResultSeverity.Error, e);
 				}
 			}
 			return result;

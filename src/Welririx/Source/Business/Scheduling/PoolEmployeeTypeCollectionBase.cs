@@ -265,7 +265,7 @@ namespace Welririx.ResourcesManager.Scheduling
 						}
 						else
 						{
-							result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+							result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 						}
 						break;
 					}
@@ -293,7 +293,7 @@ namespace Welririx.ResourcesManager.Scheduling
 						}
 						else
 						{
-							result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+							result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 						}
 						break;
 					}

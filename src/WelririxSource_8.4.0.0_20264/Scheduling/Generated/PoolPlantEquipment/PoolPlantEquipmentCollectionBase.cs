@@ -457,7 +457,7 @@ namespace Welririx.ResourcesManager.Scheduling
 					}
 					else
 					{
-						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, typeof(Int32).ToString(), Convert.ToString(value)));
+						retVal = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, typeof(Int32).ToString(), Convert.ToString(value)));
 					}
 					break;
 				case "POOLEQKEY":
@@ -486,7 +486,7 @@ namespace Welririx.ResourcesManager.Scheduling
 					}
 					else
 					{
-						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, typeof(Int32).ToString(), Convert.ToString(value)));
+						retVal = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, typeof(Int32).ToString(), Convert.ToString(value)));
 					}
 					break;
 				case "POOLKEY":
@@ -520,7 +520,7 @@ namespace Welririx.ResourcesManager.Scheduling
 					}
 					else
 					{
-						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, typeof(Int32).ToString(), Convert.ToString(value)));
+						retVal = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, typeof(Int32).ToString(), Convert.ToString(value)));
 					}
 					break;
 				default:

@@ -142,7 +142,7 @@ namespace Welririx.ResourcesManager.Scheduling
             catch (Exception e)
             {
               lastResult += this.RollBackTransaction("A_1113_6731");
-              lastResult += new Result(2031, ResultSeverity.Error, e);
+              lastResult += new Result((long)ResultCode.ComponentAddComponentFailed, ResultSeverity.Error, e);
             }
           }
         }
@@ -171,7 +171,7 @@ namespace Welririx.ResourcesManager.Scheduling
         catch (Exception e)
         {
           lastResult += this.RollBackTransaction("U_1113_6731");
-          lastResult += new Result(2032, ResultSeverity.Error, e);
+          lastResult += new Result((long)ResultCode.ComponentUpdateComponentFailed, ResultSeverity.Error, e);
         }
       }
       return lastResult;
@@ -198,7 +198,7 @@ namespace Welririx.ResourcesManager.Scheduling
         catch (Exception e)
         {
           lastResult += this.RollBackTransaction("D_1113_6731");
-          lastResult += new Result(2033, ResultSeverity.Error, e);
+          lastResult += new Result((long)ResultCode.ComponentDeleteComponentFailed, ResultSeverity.Error, e);
         }
       }
       return lastResult;

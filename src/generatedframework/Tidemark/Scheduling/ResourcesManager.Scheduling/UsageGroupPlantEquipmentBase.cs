@@ -679,7 +679,7 @@ namespace Welririx.ResourcesManager.Scheduling
                     }
                     else
                     {
-                            result = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                            result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
             case "ADDDTTM":
@@ -706,7 +706,7 @@ namespace Welririx.ResourcesManager.Scheduling
                     }
                     else
                     {
-                            result = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                            result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     }
                     break;
             case "COMPKEY":
@@ -739,7 +739,7 @@ namespace Welririx.ResourcesManager.Scheduling
                     }
                     else
                     {
-                            result = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                            result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
             case "GROUPKEY":
@@ -772,7 +772,7 @@ namespace Welririx.ResourcesManager.Scheduling
                     }
                     else
                     {
-                            result = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                            result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
             case "GRPEQKEY":
@@ -799,7 +799,7 @@ namespace Welririx.ResourcesManager.Scheduling
                     }
                     else
                     {
-                            result = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                            result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
             case "MODBY":
@@ -826,7 +826,7 @@ namespace Welririx.ResourcesManager.Scheduling
                     }
                     else
                     {
-                            result = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                            result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
             case "MODDTTM":
@@ -853,7 +853,7 @@ namespace Welririx.ResourcesManager.Scheduling
                     }
                     else
                     {
-                            result = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                            result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     }
                     break;
             default:

@@ -619,7 +619,7 @@ namespace Welririx.ResourcesManager.Scheduling {
 							_usageGroupEmployeeBaseData.SetNotNull("ADDBY");
 						}
 					} else  {
-						result = new Result(28011, ResultSeverity.ERROR_FATAL, this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name,typeof(string).ToString(),Convert.ToString(value)}));
+						result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.ERROR_FATAL, this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name,typeof(string).ToString(),Convert.ToString(value)}));
 					}
 					break;
 				case "ADDDTTM": // Added Date/Time
@@ -639,7 +639,7 @@ namespace Welririx.ResourcesManager.Scheduling {
 							_usageGroupEmployeeBaseData.SetNotNull("ADDDTTM");
 						}
 					} else  {
-						result = new Result(28011, ResultSeverity.ERROR_FATAL, this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name,typeof(DateTime).ToString(),Convert.ToString(value)}));
+						result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.ERROR_FATAL, this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name,typeof(DateTime).ToString(),Convert.ToString(value)}));
 					}
 					break;
 				case "EMPID": // Employee
@@ -665,7 +665,7 @@ namespace Welririx.ResourcesManager.Scheduling {
 							_usageGroupEmployeeBaseData.SetNotNull("EMPID");
 						}
 					} else  {
-						result = new Result(28011, ResultSeverity.ERROR_FATAL, this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name,typeof(string).ToString(),Convert.ToString(value)}));
+						result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.ERROR_FATAL, this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name,typeof(string).ToString(),Convert.ToString(value)}));
 					}
 					break;
 				case "GROUPKEY": // Usage Group
@@ -691,7 +691,7 @@ namespace Welririx.ResourcesManager.Scheduling {
 							_usageGroupEmployeeBaseData.SetNotNull("GROUPKEY");
 						}
 					} else  {
-						result = new Result(28011, ResultSeverity.ERROR_FATAL, this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name,typeof(int).ToString(),Convert.ToString(value)}));
+						result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.ERROR_FATAL, this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name,typeof(int).ToString(),Convert.ToString(value)}));
 					}
 					break;
 				case "GRPEMPKEY": // 그룹 직원 인덱스
@@ -712,7 +712,7 @@ namespace Welririx.ResourcesManager.Scheduling {
 							_usageGroupEmployeeBaseData.SetNotNull("GRPEMPKEY");
 						}
 					} else  {
-						result = new Result(28011, ResultSeverity.ERROR_FATAL, this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name,typeof(int).ToString(),Convert.ToString(value)}));
+						result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.ERROR_FATAL, this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name,typeof(int).ToString(),Convert.ToString(value)}));
 					}
 					break;
 				case "JOBCLASS": // Job Class
@@ -732,7 +732,7 @@ namespace Welririx.ResourcesManager.Scheduling {
 							_usageGroupEmployeeBaseData.SetNotNull("JOBCLASS");
 						}
 					} else  {
-						result = new Result(28011, ResultSeverity.ERROR_FATAL, this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name,typeof(string).ToString(),Convert.ToString(value)}));
+						result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.ERROR_FATAL, this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name,typeof(string).ToString(),Convert.ToString(value)}));
 					}
 					break;
 				case "MODBY": // Last Modified By
@@ -752,7 +752,7 @@ namespace Welririx.ResourcesManager.Scheduling {
 							_usageGroupEmployeeBaseData.SetNotNull("MODBY");
 						}
 					} else  {
-						result = new Result(28011, ResultSeverity.ERROR_FATAL, this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name,typeof(string).ToString(),Convert.ToString(value)}));
+						result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.ERROR_FATAL, this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name,typeof(string).ToString(),Convert.ToString(value)}));
 					}
 					break;
 				case "MODDTTM": // Last Modified Date/Time
@@ -772,7 +772,7 @@ namespace Welririx.ResourcesManager.Scheduling {
 							_usageGroupEmployeeBaseData.SetNotNull("MODDTTM");
 						}
 					} else  {
-						result = new Result(28011, ResultSeverity.ERROR_FATAL, this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name,typeof(DateTime).ToString(),Convert.ToString(value)}));
+						result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.ERROR_FATAL, this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name,typeof(DateTime).ToString(),Convert.ToString(value)}));
 					}
 					break;
 				default:

@@ -318,7 +318,7 @@ namespace Welririx.ResourcesManager.Scheduling
 						}
 					}
 					else
-						result = new Result(28011, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",new string[]{name,"System.String",Convert.ToString(value)}));
+						result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",new string[]{name,"System.String",Convert.ToString(value)}));
 					break;
 
 				case "DESCRIPT":
@@ -341,7 +341,7 @@ namespace Welririx.ResourcesManager.Scheduling
 						}
 					}
 					else
-						result = new Result(28011, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",new string[]{name,"System.String",Convert.ToString(value)}));
+						result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",new string[]{name,"System.String",Convert.ToString(value)}));
 					break;
 
 				case "EFFDATE":
@@ -364,7 +364,7 @@ namespace Welririx.ResourcesManager.Scheduling
 						}
 					}
 					else
-						result = new Result(28011, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",new string[]{name,"System.DateTime",Convert.ToString(value)}));
+						result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",new string[]{name,"System.DateTime",Convert.ToString(value)}));
 					break;
 
 				case "EXPDATE":
@@ -387,7 +387,7 @@ namespace Welririx.ResourcesManager.Scheduling
 						}
 					}
 					else
-						result = new Result(28011, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",new string[]{name,"System.DateTime",Convert.ToString(value)}));
+						result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",new string[]{name,"System.DateTime",Convert.ToString(value)}));
 					break;
 
 				case "ADDBY":
@@ -410,7 +410,7 @@ namespace Welririx.ResourcesManager.Scheduling
 						}
 					}
 					else
-						result = new Result(28011, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",new string[]{name,"System.String",Convert.ToString(value)}));
+						result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",new string[]{name,"System.String",Convert.ToString(value)}));
 					break;
 
 				case "ADDDTTM":
@@ -433,7 +433,7 @@ namespace Welririx.ResourcesManager.Scheduling
 						}
 					}
 					else
-						result = new Result(28011, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",new string[]{name,"System.DateTime",Convert.ToString(value)}));
+						result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",new string[]{name,"System.DateTime",Convert.ToString(value)}));
 					break;
 
 				case "MODBY":
@@ -456,7 +456,7 @@ namespace Welririx.ResourcesManager.Scheduling
 						}
 					}
 					else
-						result = new Result(28011, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",new string[]{name,"System.String",Convert.ToString(value)}));
+						result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",new string[]{name,"System.String",Convert.ToString(value)}));
 					break;
 
 				case "MODDTTM":
@@ -479,7 +479,7 @@ namespace Welririx.ResourcesManager.Scheduling
 						}
 					}
 					else
-						result = new Result(28011, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",new string[]{name,"System.DateTime",Convert.ToString(value)}));
+						result = new Result((long)ResultCode.ComponentInvalidValue, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",new string[]{name,"System.DateTime",Convert.ToString(value)}));
 					break;
 
 				default:
@@ -658,7 +658,7 @@ namespace Welririx.ResourcesManager.Scheduling
 				catch (Exception exp)
 				{
 					result += base.RollBackTransaction("A_1113_6719");
-					result += new Result(2031, ResultSeverity.Error, exp);
+					result += new Result((long)ResultCode.ComponentAddComponentFailed, ResultSeverity.Error, exp);
 				}
 			}
 
@@ -692,7 +692,7 @@ namespace Welririx.ResourcesManager.Scheduling
 				catch (Exception exp)
 				{
 					result += base.RollBackTransaction("U_1113_6719");
-					result += new Result(2032, ResultSeverity.Error, exp);
+					result += new Result((long)ResultCode.ComponentUpdateComponentFailed, ResultSeverity.Error, exp);
 				}
 			}
 
@@ -726,7 +726,7 @@ namespace Welririx.ResourcesManager.Scheduling
 				catch (Exception exp)
 				{
 					result += base.RollBackTransaction("D_1113_6719");
-					result += new Result(2033, ResultSeverity.Error, exp);
+					result += new Result((long)ResultCode.ComponentDeleteComponentFailed, ResultSeverity.Error, exp);
 				}
 			}
 

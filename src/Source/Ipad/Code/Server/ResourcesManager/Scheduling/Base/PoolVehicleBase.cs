@@ -637,7 +637,7 @@ namespace Welririx.ResourcesManager.Scheduling
 					}
 					else
 					{
-						oResult = new Result(28011L, 
+						oResult = new Result((long)ResultCode.ComponentInvalidValue, 
 							ResultSeverity.Error,
 							LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value, CultureInfo.CurrentCulture)));
 					}
@@ -664,7 +664,7 @@ namespace Welririx.ResourcesManager.Scheduling
 					}
 					else
 					{
-						oResult = new Result(28011L, 
+						oResult = new Result((long)ResultCode.ComponentInvalidValue, 
 							ResultSeverity.Error,
 							LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value, CultureInfo.CurrentCulture)));
 					}
@@ -691,7 +691,7 @@ namespace Welririx.ResourcesManager.Scheduling
 					}
 					else
 					{
-						oResult = new Result(28011L, 
+						oResult = new Result((long)ResultCode.ComponentInvalidValue, 
 							ResultSeverity.Error,
 							LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value, CultureInfo.CurrentCulture)));
 					}
@@ -723,7 +723,7 @@ namespace Welririx.ResourcesManager.Scheduling
 					}
 					else
 					{
-						oResult = new Result(28011L, 
+						oResult = new Result((long)ResultCode.ComponentInvalidValue, 
 							ResultSeverity.Error,
 							LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value, CultureInfo.CurrentCulture)));
 					}
@@ -750,7 +750,7 @@ namespace Welririx.ResourcesManager.Scheduling
 					}
 					else
 					{
-						oResult = new Result(28011L, 
+						oResult = new Result((long)ResultCode.ComponentInvalidValue, 
 							ResultSeverity.Error,
 							LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value, CultureInfo.CurrentCulture)));
 					}
@@ -777,7 +777,7 @@ namespace Welririx.ResourcesManager.Scheduling
 					}
 					else
 					{
-						oResult = new Result(28011L, 
+						oResult = new Result((long)ResultCode.ComponentInvalidValue, 
 							ResultSeverity.Error,
 							LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value, CultureInfo.CurrentCulture)));
 					}
@@ -809,7 +809,7 @@ namespace Welririx.ResourcesManager.Scheduling
 					}
 					else
 					{
-						oResult = new Result(28011L, 
+						oResult = new Result((long)ResultCode.ComponentInvalidValue, 
 							ResultSeverity.Error,
 							LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value, CultureInfo.CurrentCulture)));
 					}
@@ -837,7 +837,7 @@ namespace Welririx.ResourcesManager.Scheduling
 					}
 					else
 					{
-						oResult = new Result(28011L, 
+						oResult = new Result((long)ResultCode.ComponentInvalidValue, 
 							ResultSeverity.Error,
 							LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value, CultureInfo.CurrentCulture)));
 					}
