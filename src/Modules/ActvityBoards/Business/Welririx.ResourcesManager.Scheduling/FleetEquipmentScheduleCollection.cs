@@ -271,20 +271,20 @@ namespace Welririx.ResourcesManager.Scheduling
 			DBOperativeCollection oDBOpCollection2 = new DBOperativeCollection();
 
 			string ns="ResourcesManager.Scheduling";
-			string sNameSpace ="";
+			string sKeyType ="";
 			switch (sType)
 			{
 				case "WorkOrder":			
-					sNameSpace="FleetEquipmentSchedule.WorkOrder.WorkOrderNumber";
+					sKeyType="FleetEquipmentSchedule.WorkOrder.WorkOrderNumber";
 					break;
 				case "GroupProject":	
-					sNameSpace="FleetEquipmentSchedule.GroupProject.GroupProjectKey";
+					sKeyType="FleetEquipmentSchedule.GroupProject.GroupProjectKey";
 					break;
 				case "ServiceRequest":		
-					sNameSpace="FleetEquipmentSchedule.ServiceRequestNumber.ServiceRequestNumber";
+					sKeyType="FleetEquipmentSchedule.ServiceRequestNumber.ServiceRequestNumber";
 					break;
 			}
-			oDBOpCollection.Add(new IDOperativeByCommonID(ns, sNameSpace,ComparisonOperator.Equal,iKeyNumber));
+			oDBOpCollection.Add(new IDOperativeByCommonID(ns, sKeyType,ComparisonOperator.Equal,iKeyNumber));
 			oDBOpCollection1.Clear ();
 			oDBOpCollection1.Add(new IDOperativeByCommonID(ns, "FleetEquipmentSchedule.ScheduledStartDateTime",ComparisonOperator.GreaterThan,dtCompareStart));
 			oDBOpCollection2.Add(new IDOperativeByCommonID(ns, "FleetEquipmentSchedule.ScheduledCompletionDateTime",ComparisonOperator.LessThan,dtCompareEnd));
