@@ -76,7 +76,7 @@ namespace Welririx.ResourcesManager.Scheduling
 				CDBSchema dBSchema = null;
 				DBOperativeCollection selectFields = new DBOperativeCollection();
 				DBOperativeCollection whereClause = new DBOperativeCollection();
-				DBOperativeCollection orWhereClause = new DBOperativeCollection();
+				DBOperativeCollection overlapWhereClause = new DBOperativeCollection();
 
 				#region Populate Database Objects
 
@@ -85,10 +85,10 @@ namespace Welririx.ResourcesManager.Scheduling
 
 				whereClause.Add(new IDOperativeByCommonID("ResourcesManager.Scheduling", "EmployeeSchedule.Employee", ComparisonOperator.Equals, ((IEmployeeBase)this.Employee).EmployeeID));
 
-				orWhereClause.Add(new IDOperativeByCommonID("ResourcesManager.Scheduling", "EmployeeSchedule.ScheduledStartDateTime", ComparisonOperator.LessOrEquals, this.ScheduledCompletionDateTime));
-				orWhereClause.Add(new IDOperativeByCommonID("ResourcesManager.Scheduling", "EmployeeSchedule.ScheduledCompletionDateTime", ComparisonOperator.GreaterOrEquals, this.ScheduledStartDateTime));
+				overlapWhereClause.Add(new IDOperativeByCommonID("ResourcesManager.Scheduling", "EmployeeSchedule.ScheduledStartDateTime", ComparisonOperator.LessOrEquals, this.ScheduledCompletionDateTime));
+				overlapWhereClause.Add(new IDOperativeByCommonID("ResourcesManager.Scheduling", "EmployeeSchedule.ScheduledCompletionDateTime", ComparisonOperator.GreaterOrEquals, this.ScheduledStartDateTime));
 
-            	whereClause.Add(new IDOpNestCollection(orWhereClause, Concatinator.And, Concatinator.And));
+            	whereClause.Add(new IDOpNestCollection(overlapWhereClause, Concatinator.And, Concatinator.And));
 
 				#endregion Populate Database Objects
 
@@ -217,7 +217,7 @@ namespace Welririx.ResourcesManager.Scheduling
                     CDBSchema dBSchema = null;
                     DBOperativeCollection selectFields = new DBOperativeCollection();
                     DBOperativeCollection whereClause = new DBOperativeCollection();
-                    DBOperativeCollection orWhereClause = new DBOperativeCollection();
+                    DBOperativeCollection overlapWhereClause = new DBOperativeCollection();
 
                     #region Populate Database Objects
 
@@ -227,10 +227,10 @@ namespace Welririx.ResourcesManager.Scheduling
 
 				    whereClause.Add(new IDOperativeByCommonID("ResourcesManager.Scheduling", "EmployeeSchedule.Employee", ComparisonOperator.Equals, ((IEmployeeBase)this.Employee).EmployeeID));
 
-				    orWhereClause.Add(new IDOperativeByCommonID("ResourcesManager.Scheduling", "EmployeeSchedule.ScheduledStartDateTime", ComparisonOperator.LessOrEquals, this.ScheduledCompletionDateTime));
-				    orWhereClause.Add(new IDOperativeByCommonID("ResourcesManager.Scheduling", "EmployeeSchedule.ScheduledCompletionDateTime", ComparisonOperator.GreaterOrEquals, this.ScheduledStartDateTime));
+				    overlapWhereClause.Add(new IDOperativeByCommonID("ResourcesManager.Scheduling", "EmployeeSchedule.ScheduledStartDateTime", ComparisonOperator.LessOrEquals, this.ScheduledCompletionDateTime));
+				    overlapWhereClause.Add(new IDOperativeByCommonID("ResourcesManager.Scheduling", "EmployeeSchedule.ScheduledCompletionDateTime", ComparisonOperator.GreaterOrEquals, this.ScheduledStartDateTime));
 
-                    whereClause.Add(new IDOpNestCollection(orWhereClause, Concatinator.And, Concatinator.And));
+                    whereClause.Add(new IDOpNestCollection(overlapWhereClause, Concatinator.And, Concatinator.And));
 
                     #endregion Populate Database Objects
 
