@@ -146,6 +146,7 @@ namespace Welririx.ResourcesManager.Scheduling.Tests
 			dynamic member = NewMember("Employee", pool, employee);
 			Server.Succeeds(member.Add());
 			Records.Schedule("EmployeeSchedule", employee, 9, 10);
+			Records.Schedule("EmployeeSchedule", Records.Employee("Cole", "Di", employee.EmployeeID + "2"), 11, 12);
 			Assert.Equal("06:00-09:00 10:00-14:00", Records.Windows(Availability("Employee", member, true)));
 			Assert.Equal("08:00-09:00 10:00-17:00", Records.Windows(Availability("Employee", member, false)));
 		}

@@ -36,9 +36,9 @@ namespace Welririx.ResourcesManager.Scheduling.Tests
 		internal static IGroupProject GroupProject(string description) { return Stored<IGroupProject>("Welririx.WorkManagement.GroupProject", "PROJDESC", description); }
 		internal static IServiceRequest ServiceRequest(IAsset asset) { return Stored<IServiceRequest>("Welririx.CRM.ServiceRequest", "COMPKEY", asset.AssetKey); }
 
-		internal static IEmployee Employee(string last, string first)
+		internal static IEmployee Employee(string last, string first, string id = null)
 		{
-			return Stored<IEmployee>("Welririx.Resources.Employee", "EMPID", Server.Unique("E"), "LASTNAME", last, "FIRSTNAME", first, "MIDNAME", "Q");
+			return Stored<IEmployee>("Welririx.Resources.Employee", "EMPID", id ?? Server.Unique("E"), "LASTNAME", last, "FIRSTNAME", first, "MIDNAME", "Q");
 		}
 
 		internal static void Leave(IEmployee employee, DateTime start, DateTime end)
