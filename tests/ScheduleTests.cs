@@ -140,6 +140,10 @@ namespace Welririx.ResourcesManager.Scheduling.Tests
 			second.ScheduledCompletionDateTime = Records.At(15);
 			Server.Succeeds(second.Update());
 			Assert.Equal(new[] { Span(Records.At(8), Records.At(10)), Span(Records.At(10), Records.At(15)) }, Stored("EmployeeSchedule", employee));
+			second.ScheduledStartDateTime = Records.At(8.5);
+			second.ScheduledCompletionDateTime = Records.At(9.5);
+			Assert.False(((Result)second.Update()).IsSuccess);
+			Assert.Equal(new[] { Span(Records.At(8), Records.At(10)), Span(Records.At(10), Records.At(15)) }, Stored("EmployeeSchedule", employee));
 		}
 
 		[Theory]

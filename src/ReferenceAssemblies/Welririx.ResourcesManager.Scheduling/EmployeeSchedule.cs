@@ -333,6 +333,10 @@ namespace Welririx.ResourcesManager.Scheduling
 				        }
 				        #endregion SQL Transaction BEGIN
                     }
+                    else
+                    {
+                        results = new Result((long)ResultCode.ComponentUpdateComponentFailed, ResultSeverity.Error, "The schedule lies within another schedule of the employee and is not updated.");
+                    }
                 }
                 #endregion Update
 			
